@@ -1312,8 +1312,8 @@ namespace HTPCInfoDiagnosticTool
                         AddDiagnosticOutput(@"Power On Hours Value: " + smartDataConnector.GetSMARTDataVendorSpecificValue(i, HTPCInfo.Core.SMARTData.SMARTHandler.SMARTAttributeVendorSpecific.PowerOnHours));
                         AddDiagnosticOutput(@"Seek Error Rate Value: " + smartDataConnector.GetSMARTDataVendorSpecificValue(i, HTPCInfo.Core.SMARTData.SMARTHandler.SMARTAttributeVendorSpecific.SeekErrorRate));
                         AddDiagnosticOutput(@"Multi Zone Error Rate Value: " + smartDataConnector.GetSMARTDataVendorSpecificValue(i, HTPCInfo.Core.SMARTData.SMARTHandler.SMARTAttributeVendorSpecific.MultiZoneErrorRate));
-                        AddDiagnosticOutput(@"Hardware ECC Recovered Value: " + smartDataConnector.GetSMARTDataVendorSpecificValue(i, HTPCInfo.Core.SMARTData.SMARTHandler.SMARTAttributeVendorSpecific.HardwareEccRecovered));
-                        AddDiagnosticOutput(@"Soft ECC Correction Value: " + smartDataConnector.GetSMARTDataVendorSpecificValue(i, HTPCInfo.Core.SMARTData.SMARTHandler.SMARTAttributeVendorSpecific.SoftEccCorrection));
+                        AddDiagnosticOutput(@"Hardware ECC Recovered Value: " + smartDataConnector.GetSMARTDataVendorSpecificValue(i, HTPCInfo.Core.SMARTData.SMARTHandler.SMARTAttributeVendorSpecific.HardwareECCRecovered));
+                        AddDiagnosticOutput(@"Soft ECC Correction Value: " + smartDataConnector.GetSMARTDataVendorSpecificValue(i, HTPCInfo.Core.SMARTData.SMARTHandler.SMARTAttributeVendorSpecific.SoftECCCorrection));
                         AddDiagnosticOutput(@"Air Flow Temperature Value: " + smartDataConnector.GetSMARTDataVendorSpecificValue(i, HTPCInfo.Core.SMARTData.SMARTHandler.SMARTAttributeVendorSpecific.AirFlowTemperature));
                         AddDiagnosticOutput(@"Temperature Value: " + smartDataConnector.GetSMARTDataVendorSpecificValue(i, HTPCInfo.Core.SMARTData.SMARTHandler.SMARTAttributeVendorSpecific.Temperature));
 

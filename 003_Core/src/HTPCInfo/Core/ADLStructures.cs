@@ -56,6 +56,23 @@ namespace HTPCInfo.Core
     }
 
     /// <summary>
+    /// ADLPMActivity structure
+    /// </summary>
+    internal struct ADLPMActivity
+    {
+        public int iSize;
+        public int iEngineClock;
+        public int iMemoryClock;
+        public int iVddc;
+        public int iActivityPercent;
+        public int iCurrentPerformanceLevel;
+        public int iCurrentBusSpeed;
+        public int iCurrentBusLanes;
+        public int iMaximumBusLanes;
+        public int iReserved;
+    }
+
+    /// <summary>
     /// Sequential layout must mirror the native struct exactly. Each ByValTStr field occupies a
     /// fixed 256-character block.
     /// </summary>

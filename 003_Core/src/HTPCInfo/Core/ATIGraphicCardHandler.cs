@@ -4,7 +4,7 @@ using System.Management;
 using System.Runtime.InteropServices;
 using System.Linq;
 
-namespace HTPCInfo.Core
+namespace HTPCInfo.Core.ATI
 {
     /// <summary>
     /// Reads card names and fan capabilities once at construction, then fills per-card live

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 
-namespace HTPCInfo.Core
+namespace HTPCInfo.Core.Speedfan
 {
     /// <summary>
     /// Only the base message survives serialization; the error code field is not written, so a

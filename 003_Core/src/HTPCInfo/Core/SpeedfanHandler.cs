@@ -6,7 +6,7 @@ using System.IO;
 using System.Security;
 using System.Security.Permissions;
 
-namespace HTPCInfo.Core
+namespace HTPCInfo.Core.Speedfan
 {
     /// <summary>
     /// Snapshot of the published readings, taken at construction and renewed by Refresh; the value
@@ -57,7 +57,7 @@ namespace HTPCInfo.Core
             disposed = true;
         }
 
-        private void GetSpeedfanFanValues()
+        private void GetFanValues()
         {
             int arrayFanCount;
 
@@ -106,7 +106,7 @@ namespace HTPCInfo.Core
             fanValues = fans;
         }
 
-        private void GetSpeedfanTemperatureValues()
+        private void GetTemperatureValues()
         {
             int arrayTempCount;
 
@@ -152,7 +152,7 @@ namespace HTPCInfo.Core
             temperatureValues = temperatures;
         }
 
-        private void GetSpeedfanVoltageValues()
+        private void GetVoltageValues()
         {
             int arrayVoltCount;
 
@@ -256,9 +256,9 @@ namespace HTPCInfo.Core
 
             // The snapshot must be taken before the three extractors, which all read from it.
             sfData = sfSharedMemory.GetData();
-            GetSpeedfanFanValues();
-            GetSpeedfanTemperatureValues();
-            GetSpeedfanVoltageValues();
+            GetFanValues();
+            GetTemperatureValues();
+            GetVoltageValues();
         }
 
         public void Dispose()
@@ -267,7 +267,7 @@ namespace HTPCInfo.Core
             GC.SuppressFinalize(this);
         }
 
-        public static bool SpeedfanIsRunning
+        public bool SpeedfanIsRunning
         {
             get
             {
@@ -275,7 +275,7 @@ namespace HTPCInfo.Core
             }
         }
 
-        public static string SpeedfanPath
+        public string SpeedfanPath
         {
             get
             {
@@ -291,9 +291,9 @@ namespace HTPCInfo.Core
         {
             // Indexes at or past the count return "0" rather than throwing; indexes are also
             // counted after filtering, so they shift when zeros are removed.
-            if (index < SpeedfanFanCount)
+            if (index < FanCount)
             {
-                return SpeedfanFanValues[index].ToString(CultureInfo.CurrentCulture);
+                return FanValues[index].ToString(CultureInfo.CurrentCulture);
             }
             else
             {
@@ -303,9 +303,9 @@ namespace HTPCInfo.Core
 
         public string GetSpeedfanTemperature(int index)
         {
-            if (index < SpeedfanTemperatureCount)
+            if (index < TemperatureCount)
             {
-                return SpeedfanTemperatureValues[index].ToString(CultureInfo.CurrentCulture);
+                return TemperatureValues[index].ToString(CultureInfo.CurrentCulture);
             }
             else
             {
@@ -315,9 +315,9 @@ namespace HTPCInfo.Core
 
         public string GetSpeedfanVoltage(int index)
         {
-            if (index < SpeedfanVoltageCount)
+            if (index < VoltageCount)
             {
-                return SpeedfanVoltageValues[index].ToString(CultureInfo.CurrentCulture);
+                return VoltageValues[index].ToString(CultureInfo.CurrentCulture);
             }
             else
             {
@@ -325,7 +325,7 @@ namespace HTPCInfo.Core
             }
         }
 
-        public int SpeedfanFanCount
+        public int FanCount
         {
             get
             {
@@ -338,7 +338,7 @@ namespace HTPCInfo.Core
             }
         }
 
-        public int SpeedfanTemperatureCount
+        public int TemperatureCount
         {
             get
             {
@@ -351,7 +351,7 @@ namespace HTPCInfo.Core
             }
         }
 
-        public int SpeedfanVoltageCount
+        public int VoltageCount
         {
             get
             {
@@ -364,7 +364,7 @@ namespace HTPCInfo.Core
             }
         }
 
-        public int[] SpeedfanFanValues
+        public int[] FanValues
         {
             get
             {
@@ -377,7 +377,7 @@ namespace HTPCInfo.Core
             }
         }
 
-        public double[] SpeedfanTemperatureValues
+        public double[] TemperatureValues
         {
             get
             {
@@ -390,7 +390,7 @@ namespace HTPCInfo.Core
             }
         }
 
-        public double[] SpeedfanVoltageValues
+        public double[] VoltageValues
         {
             get
             {

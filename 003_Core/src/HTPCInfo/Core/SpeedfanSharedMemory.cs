@@ -1,7 +1,7 @@
 using System;
 using System.Security.Permissions;
 
-namespace HTPCInfo.Core
+namespace HTPCInfo.Core.Speedfan
 {
     /// <summary>
     /// Holds a read-only view of the named mapping for its lifetime; the constructor throws rather

@@ -62,6 +62,18 @@ namespace HTPCInfo.Core.SMARTData
             SMART_ATTRIB_TOTAL_LBA_READ = 0xF2,			  // Total LBA's Read (Total count of LBAs read)
             SMART_ATTRIB_READ_ERROR_RETRY_RATE = 0xFA,	  // Read Error Retry Rate (Count of errors while reading from a disk)
             SMART_ATTRIB_FREE_FALL_PROTECTION = 0xFE,		   // Free Fall Protection (Count of 'Free Fall Events' detected)		
+            // The names the plugin and the diagnostic tool use.
+            RawReadErrorRate = SMART_ATTRIB_RAW_READ_ERROR_RATE,
+            SpinUpTime = SMART_ATTRIB_SPIN_UP_TIME,
+            ReallocationSectorCount = SMART_ATTRIB_REALLOCATION_SECTOR_COUNT,
+            SeekErrorRate = SMART_ATTRIB_SEEK_ERROR_RATE,
+            PowerOnHours = SMART_ATTRIB_POWER_ON_HOURS_COUNT,
+            SpinRetryCount = SMART_ATTRIB_SPIN_RETRY_COUNT,
+            AirFlowTemperature = SMART_ATTRIB_AIRFLOW_TEMPERATURE,
+            Temperature = SMART_ATTRIB_TEMPERATURE,
+            HardwareECCRecovered = SMART_ATTRIB_HARDWARE_ECC_RECOVERED,
+            MultiZoneErrorRate = SMART_ATTRIB_MULTI_ZONE_ERROR_RATE,
+            SoftECCCorrection = SMART_ATTRIB_SOFT_ECC_CORRECTION,
         };
 
         // SMART vendor specific health limits
