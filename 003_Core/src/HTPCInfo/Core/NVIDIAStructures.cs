@@ -15,10 +15,9 @@ namespace HTPCInfo.Core
         public ushort flags;
         public Int32 memSize;
         /// <summary>
-        /// IntPtr is 4 or 8 bytes depending on process bitness, which shifts every field that
-        /// follows it.
+        /// The publisher is a 32-bit program, so its handle takes 4 bytes in any reader.
         /// </summary>
-        public IntPtr handle;
+        public Int32 handle;
         public ushort numTemps;
         public ushort numFans;
         public ushort numVolts;

@@ -287,6 +287,17 @@ namespace HTPCInfo.Core.Speedfan
             }
         }
 
+        /// <summary>
+        /// The xAP unique ID under which SpeedFan sends its readings unless its user sets another.
+        /// </summary>
+        public string SpeedfanDefaultxAPUID
+        {
+            get
+            {
+                return "FF534600";
+            }
+        }
+
         public string GetSpeedfanFanSpeed(int index)
         {
             // Indexes at or past the count return "0" rather than throwing; indexes are also

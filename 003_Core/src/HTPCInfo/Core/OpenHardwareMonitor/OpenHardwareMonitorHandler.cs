@@ -86,8 +86,16 @@ namespace HTPCInfo.Core.OpenHardwareMonitor
 
 		private bool IsOpenHardwareMonitorRunning()
 		{
-			// Running means at least one sensor object exists in that namespace.
-			return GetSearcherMonitorValues().Get().Count != 0;
+			// Running means at least one sensor object exists in that namespace; a missing
+			// namespace means not running.
+			try
+			{
+				return GetSearcherMonitorValues().Get().Count != 0;
+			}
+			catch (ManagementException)
+			{
+				return false;
+			}
 		}
 
 		private bool IsValidNumberString(string s)
@@ -105,7 +113,7 @@ namespace HTPCInfo.Core.OpenHardwareMonitor
 
 		private ManagementObjectSearcher GetSearcherMonitorValues()
 		{
-			return new ManagementObjectSearcher(@"\root\OpenHardwareMonitor", "SELECT * FROM _Sensor");
+			return new ManagementObjectSearcher(@"\root\OpenHardwareMonitor", "SELECT * FROM Sensor");
 		}
 
 		private string getChipName()

@@ -223,7 +223,7 @@ namespace HTPCInfo.Core.SMARTData
             try
             {
                 ManagementObjectSearcher moSearchInfo = new ManagementObjectSearcher("root\\WMI",
-                                                            "SELECT * FROM MSStorageDriver_FailurePredictData");
+                                                            "SELECT * FROM MSStorageDriver_ATAPISMARTData");
                 foreach (ManagementObject moData in moSearchInfo.Get())
                 {
                     g_arrayDiskName[diskNumber] = Convert.ToString(moData["InstanceName"]);

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace HTPCInfo.Tests
+{
+    /// <summary>
+    /// What a test run gives this machine through the stand-ins: the WMI repository, the graphic
+    /// cards, and a running SpeedFan.
+    /// </summary>
+    internal static class Machine
+    {
+        internal static readonly string Folder = Path.Combine(Path.GetTempPath(), "htpcinfo-tests-" + Process.GetCurrentProcess().Id);
+
+        static Machine()
+        {
+            Directory.CreateDirectory(Folder);
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Folder, "registry"));
+        }
+
+        /// <summary>
+        /// A WMI class with its instances, each a list of (name, type, value) properties.
+        /// </summary>
+        internal static XElement Class(string name, params (string Name, string Type, string Value)[][] instances)
+        {
+            return new XElement("class", new XAttribute("name", name),
+                instances.Select(i => new XElement("instance", i.Select(p => new XElement("property", new XAttribute("name", p.Name), new XAttribute("type", p.Type), p.Value)))));
+        }
+
+        internal static (string, string, string) P(string name, object value, string type = "string")
+        {
+            return (name, type, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
+        /// Writes the WMI repository: namespace name, then its classes.
+        /// </summary>
+        internal static void Wmi(params (string Namespace, XElement[] Classes)[] namespaces)
+        {
+            string file = Path.Combine(Folder, "wmi.xml");
+            new XElement("wmi", namespaces.Select(n => new XElement("namespace", new XAttribute("name", n.Namespace), n.Classes))).Save(file);
+            Environment.SetEnvironmentVariable("WMI_REPOSITORY", file);
+        }
+
+        /// <summary>
+        /// Starts the SpeedFan stand-in with the given arguments; dispose to stop it.
+        /// </summary>
+        internal static IDisposable SpeedFan(string arguments)
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "speedfan.exe");
+            Process process = Process.Start(new ProcessStartInfo(exe, arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+            process.StandardOutput.ReadLine();
+            return new Stopper(process);
+        }
+
+        private sealed class Stopper : IDisposable
+        {
+            private readonly Process process;
+
+            internal Stopper(Process process)
+            {
+                this.process = process;
+            }
+
+            public void Dispose()
+            {
+                Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+                process.WaitForExit();
+            }
+        }
+    }
+}
