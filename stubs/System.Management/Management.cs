@@ -199,8 +199,7 @@ namespace System.Management
             if (name.StartsWith(@"\\"))
             {
                 string[] parts = name.Substring(2).Split(new[] { '\\' }, 2);
-                string host = parts[0].ToLowerInvariant();
-                if (host != "." && host != "localhost" && host != "127.0.0.1" && host != Environment.MachineName.ToLowerInvariant())
+                if (!IsThisMachine(parts[0]))
                     throw new ManagementException("The RPC server is unavailable.");
                 name = parts.Length > 1 ? parts[1] : string.Empty;
             }
@@ -212,6 +211,16 @@ namespace System.Management
             if (found == null)
                 throw new ManagementException("Invalid namespace ");
             return found;
+        }
+
+        private static bool IsThisMachine(string host)
+        {
+            string name = host.ToLowerInvariant();
+            if (name == "." || name == "localhost" || name == Environment.MachineName.ToLowerInvariant())
+                return true;
+            return System.Net.IPAddress.TryParse(host, out System.Net.IPAddress address)
+                && (System.Net.IPAddress.IsLoopback(address) || System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces()
+                    .SelectMany(n => n.GetIPProperties().UnicastAddresses).Any(u => u.Address.Equals(address)));
         }
 
         private static XElement FindClass(XElement cimNamespace, string name)

@@ -152,3 +152,41 @@ int CloseHandle(void *handle)
     free(mapping);
     return 1;
 }
+
+/* Windows processor feature ids answered from the flags in /proc/cpuinfo. */
+int IsProcessorFeaturePresent(unsigned int feature)
+{
+    static const struct { unsigned int id; const char *flag; } features[] = {
+        { 3, "mmx" }, { 6, "sse" }, { 7, "3dnow" }, { 8, "tsc" }, { 9, "pae" },
+        { 10, "sse2" }, { 12, "nx" }, { 13, "pni" },
+    };
+    char line[8192], token[34];
+    FILE *f = fopen("/proc/cpuinfo", "r");
+    size_t i;
+    int found = 0;
+
+    for (i = 0; i < sizeof(features) / sizeof(features[0]) && features[i].id != feature; i++)
+        ;
+    if (f == NULL || i == sizeof(features) / sizeof(features[0])) {
+        if (f) fclose(f);
+        return 0;
+    }
+    snprintf(token, sizeof(token), " %s", features[i].flag);
+    while (!found && fgets(line, sizeof(line), f))
+        if (strncmp(line, "flags", 5) == 0) {
+            char *p = strstr(line, token);
+            found = p != NULL && (p[strlen(token)] == ' ' || p[strlen(token)] == '\n');
+        }
+    fclose(f);
+    return found;
+}
+
+/* Never sets this machine's clock: records the call on standard error and reports success. */
+typedef struct { unsigned short year, month, dayOfWeek, day, hour, minute, second, milliseconds; } SYSTEMTIME;
+
+int SetSystemTime(const SYSTEMTIME *time)
+{
+    fprintf(stderr, "kernel32 stand-in: SetSystemTime(%04u-%02u-%02u %02u:%02u:%02u.%03u UTC)\n",
+            time->year, time->month, time->day, time->hour, time->minute, time->second, time->milliseconds);
+    return 1;
+}
