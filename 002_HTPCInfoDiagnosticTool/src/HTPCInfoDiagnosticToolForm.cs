@@ -859,6 +859,7 @@ namespace HTPCInfoDiagnosticTool
                         catch (HTPCInfo.Core.Speedfan.SharedMemoryException exception1)
                         {
                             AddDiagnosticOutput(@"Speedfan connector reports a serious error. Error code: " + exception1.Message);
+                            SetDiagnosticPhaseResult(DiagnosticResult.unsuccessful);
                         }
                     }
                     else
@@ -980,6 +981,7 @@ namespace HTPCInfoDiagnosticTool
                     catch (Exception exception1)
                     {
                         AddDiagnosticOutput(@"Open Hardware Monitor connector reports a serious error. Error code: " + exception1.Message);
+                        SetDiagnosticPhaseResult(DiagnosticResult.unsuccessful);
                     }
                 }
                 else
@@ -1035,10 +1037,8 @@ namespace HTPCInfoDiagnosticTool
                 {
                     atiGraphicCardHandler.Refresh();
 
-                    // The handler's count is one lower than the number of cards/cores to show, so
-                    // adding 1 gives the loop bound. For example, a reported count of 0 gives one
-                    // entry, index 0.
-                    graphicCardCount = atiGraphicCardHandler.GetATICardCount + 1;
+                    // The handler's count is the number of cards/cores to show, indexed from 0.
+                    graphicCardCount = atiGraphicCardHandler.GetATICardCount;
                 }
                 catch
                 {
@@ -1078,9 +1078,8 @@ namespace HTPCInfoDiagnosticTool
                 {
                     nvidiaGraphicCardHandler.Refresh();
 
-                    // Same adjustment as for ATI: the reported count plus 1 is the number of
-                    // indices looped over, starting at 0.
-                    graphicCardCount = nvidiaGraphicCardHandler.GetNVIDIACardCount + 1;
+                    // As for ATI: the reported count is the number of indices looped over, from 0.
+                    graphicCardCount = nvidiaGraphicCardHandler.GetNVIDIACardCount;
                 }
                 catch
                 {
@@ -1333,7 +1332,7 @@ namespace HTPCInfoDiagnosticTool
             }
             else
             {
-                AddDiagnosticOutput(@"S.M.A.R.T. connector be initialized. Error code: " + smartDataConnector.GetSMARTErrorMessage());
+                AddDiagnosticOutput(@"S.M.A.R.T. connector cannot be initialized. Error code: " + ((smartDataConnector != null) ? smartDataConnector.GetSMARTErrorMessage() : null));
                 SetDiagnosticPhaseResult(DiagnosticResult.skipped);
             }
 
@@ -1380,9 +1379,7 @@ namespace HTPCInfoDiagnosticTool
                 {
                     AddDiagnosticOutput(@"Cannot read clock offset information from time server 'time-nw.nist.gov'.");
 
-                    // Both outcomes here report success, so this phase fails only when the
-                    // connector could not be created at all.
-                    SetDiagnosticPhaseResult(DiagnosticResult.successful);
+                    SetDiagnosticPhaseResult(DiagnosticResult.unsuccessful);
                 }
             }
             else

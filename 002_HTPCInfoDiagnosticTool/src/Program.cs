@@ -29,11 +29,13 @@ namespace HTPCInfoDiagnosticTool
         [STAThread]
         static void Main()
         {
-            // Must run before anything touches the form or its dependent libraries, otherwise a
-            // missing assembly fails with an unhandled load exception instead of the message.
-            InitMissingAssemblyHandler();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Must run before anything touches the form or its dependent libraries, otherwise a
+            // missing assembly fails with an unhandled load exception instead of the message. It
+            // runs after the Application set-up, whose optional look-ups (Mono's UI Automation
+            // bridge) must not reach it.
+            InitMissingAssemblyHandler();
             Application.Run(new HTPCInfoDiagnosticToolForm());
         }
     }

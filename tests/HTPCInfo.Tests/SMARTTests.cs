@@ -41,7 +41,7 @@ namespace HTPCInfo.Tests
         [Fact]
         public void ReadsDiskNameTimesHealthAndVendorAttributes()
         {
-            Disks(VendorSpecific((0x05, 5, 12), (0x0A, 3, 0), (0x01, 100, 0), (0x03, 95, 0), (0x09, 97, 4660), (0x07, 60, 0),
+            Disks(VendorSpecific((0x05, 100, 5), (0x0A, 100, 3), (0x01, 100, 0), (0x03, 95, 0), (0x09, 97, 4660), (0x07, 60, 0),
                                  (0xC8, 200, 0), (0xC3, 66, 0), (0xCC, 120, 0), (0xBE, 64, 36), (0xC2, 64, 36)));
             SMARTHandler handler = new SMARTHandler();
 
@@ -54,7 +54,7 @@ namespace HTPCInfo.Tests
             string[] values = new[] { Attribute.ReallocationSectorCount, Attribute.SpinRetryCount, Attribute.RawReadErrorRate, Attribute.SpinUpTime,
                 Attribute.PowerOnHours, Attribute.SeekErrorRate, Attribute.MultiZoneErrorRate, Attribute.HardwareECCRecovered,
                 Attribute.SoftECCCorrection, Attribute.AirFlowTemperature, Attribute.Temperature }.Select(a => handler.GetSMARTDataVendorSpecificValue(0, a)).ToArray();
-            Assert.Equal(new[] { "5", "3", "100", "95", "97", "60", "200", "66", "120", "64", "36" }, values);
+            Assert.Equal(new[] { "100", "100", "100", "95", "97", "60", "200", "66", "120", "64", "36" }, values);
             Assert.Equal("4660", handler.GetSMARTDataVendorSpecificRawData(0, Attribute.PowerOnHours));
             Assert.Equal("0", handler.GetSMARTDataVendorSpecificValue(0, Attribute.SMART_ATTRIB_LOAD_CYCLE_COUNT));
         }
@@ -62,8 +62,8 @@ namespace HTPCInfo.Tests
         [Fact]
         public void HealthPercentIsCappedPerAttributeAndZeroReadsAsFull()
         {
-            Disks(VendorSpecific((0x05, 50, 0)),
-                  VendorSpecific((0x05, 90, 0), (0x0A, 90, 0), (0xB8, 90, 0), (0xC4, 90, 0), (0xC5, 90, 0), (0xC6, 90, 0), (0x0D, 90, 0)),
+            Disks(VendorSpecific((0x05, 100, 50)),
+                  VendorSpecific((0x05, 1, 90), (0x0A, 1, 90), (0xB8, 1, 90), (0xC4, 1, 90), (0xC5, 1, 90), (0xC6, 1, 90), (0x0D, 1, 90)),
                   VendorSpecific());
             SMARTHandler handler = new SMARTHandler();
             Assert.True(handler.InitSMARTValues());

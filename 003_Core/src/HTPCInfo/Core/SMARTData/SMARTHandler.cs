@@ -594,19 +594,19 @@ namespace HTPCInfo.Core.SMARTData
         private static int GetMediaHealthPercentValue(int diskNumber)
         {
             int healthValue = 100;
-            // Each factor is (100 - min(byte at +5 times multiplier, limit)) / 100. Reallocated
+            // Each factor is (100 - min(raw count times multiplier, limit)) / 100. Reallocated
             // sectors and uncorrectable sectors use multiplier 2, as does spin retry; the others
             // use 1. The product of the factors times 100 is truncated to int. For example, a
-            // reallocation byte of 5 gives 10, so the factor is 0.90; with every other byte at 0
+            // reallocation count of 5 gives 10, so the factor is 0.90; with every other count at 0
             // the result is 90. Because of the cap, a factor never drops below (100 - limit) /
             // 100, for example 0.30 for the limit of 70.
-            healthValue = (int)(((100.0 - Math.Min((GetSmartMediaData_VendorSpecific(gb_arraySmartData[diskNumber].ReallocationSectorCount.Offset, gb_arraySmartData[diskNumber].ReallocationSectorCount.Data) * 2), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_REALLOCATION_SECTOR_COUNT))) / 100) *
-                          ((100.0 - Math.Min((GetSmartMediaData_VendorSpecific(gb_arraySmartData[diskNumber].SpinRetryCount.Offset, gb_arraySmartData[diskNumber].SpinRetryCount.Data) * 2), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_SPIN_RETRY_COUNT))) / 100) *
-                          ((100.0 - Math.Min((GetSmartMediaData_VendorSpecific(gb_arraySmartData[diskNumber].EndToEndErrorRate.Offset, gb_arraySmartData[diskNumber].EndToEndErrorRate.Data)), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_END_TO_END_ERROR_RATE))) / 100) *
-                          ((100.0 - Math.Min((GetSmartMediaData_VendorSpecific(gb_arraySmartData[diskNumber].ReallocationEventCount.Offset, gb_arraySmartData[diskNumber].ReallocationEventCount.Data)), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_REALLOCATION_EVENT_COUNT))) / 100) *
-                          ((100.0 - Math.Min((GetSmartMediaData_VendorSpecific(gb_arraySmartData[diskNumber].CurrentPendingSectorCount.Offset, gb_arraySmartData[diskNumber].CurrentPendingSectorCount.Data)), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_CURRENT_PENDING_SECTOR_COUNT))) / 100) *
-                          ((100.0 - Math.Min((GetSmartMediaData_VendorSpecific(gb_arraySmartData[diskNumber].UncorrectableSectorCount.Offset, gb_arraySmartData[diskNumber].UncorrectableSectorCount.Data) * 2), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_UNCORRECTABLE_SECTOR_COUNT))) / 100) *
-                          ((100.0 - Math.Min((GetSmartMediaData_VendorSpecific(gb_arraySmartData[diskNumber].SoftReadErrorRate.Offset, gb_arraySmartData[diskNumber].SoftReadErrorRate.Data)), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_SOFT_READ_ERROR_RATE_COUNT))) / 100) *
+            healthValue = (int)(((100.0 - Math.Min((GetSmartMediaRawData(gb_arraySmartData[diskNumber].ReallocationSectorCount.Offset, gb_arraySmartData[diskNumber].ReallocationSectorCount.Data) * 2), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_REALLOCATION_SECTOR_COUNT))) / 100) *
+                          ((100.0 - Math.Min((GetSmartMediaRawData(gb_arraySmartData[diskNumber].SpinRetryCount.Offset, gb_arraySmartData[diskNumber].SpinRetryCount.Data) * 2), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_SPIN_RETRY_COUNT))) / 100) *
+                          ((100.0 - Math.Min((GetSmartMediaRawData(gb_arraySmartData[diskNumber].EndToEndErrorRate.Offset, gb_arraySmartData[diskNumber].EndToEndErrorRate.Data)), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_END_TO_END_ERROR_RATE))) / 100) *
+                          ((100.0 - Math.Min((GetSmartMediaRawData(gb_arraySmartData[diskNumber].ReallocationEventCount.Offset, gb_arraySmartData[diskNumber].ReallocationEventCount.Data)), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_REALLOCATION_EVENT_COUNT))) / 100) *
+                          ((100.0 - Math.Min((GetSmartMediaRawData(gb_arraySmartData[diskNumber].CurrentPendingSectorCount.Offset, gb_arraySmartData[diskNumber].CurrentPendingSectorCount.Data)), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_CURRENT_PENDING_SECTOR_COUNT))) / 100) *
+                          ((100.0 - Math.Min((GetSmartMediaRawData(gb_arraySmartData[diskNumber].UncorrectableSectorCount.Offset, gb_arraySmartData[diskNumber].UncorrectableSectorCount.Data) * 2), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_UNCORRECTABLE_SECTOR_COUNT))) / 100) *
+                          ((100.0 - Math.Min((GetSmartMediaRawData(gb_arraySmartData[diskNumber].SoftReadErrorRate.Offset, gb_arraySmartData[diskNumber].SoftReadErrorRate.Data)), ((int)SMARTAttributeHealthLimitVendorSpecific.HEALTH_LIMIT_SMART_ATTRIB_SOFT_READ_ERROR_RATE_COUNT))) / 100) *
                           100); // PERCENT
 
             // With every factor at its cap the product is 0.3*0.5*0.5*0.6*0.6*0.3*0.8*100 = 0.648.
@@ -1468,8 +1468,6 @@ namespace HTPCInfo.Core.SMARTData
                 switch (attribute)
                 {
                     case SMARTAttributeVendorSpecific.SMART_ATTRIB_RAW_READ_ERROR_RATE:	//SMART_ATTRIB_RAW_READ_ERROR_RATE
-                        // This method reports the byte at offset + 5, the same byte the health
-                        // percentage is computed from.
                         int smartAttribRawReadErrorRate = GetSmartMediaData_VendorSpecific(gb_arraySmartData[diskNumber].RawReadErrorRate.Offset, gb_arraySmartData[diskNumber].RawReadErrorRate.Data);
                         return smartAttribRawReadErrorRate.ToString();
                     case SMARTAttributeVendorSpecific.SMART_ATTRIB_SPIN_UP_TIME:	//SMART_ATTRIB_SPIN_UP_TIME
