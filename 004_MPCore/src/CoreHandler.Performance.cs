@@ -64,6 +64,16 @@ namespace Micropolis.MPCore
             return OpenPerformanceCounter("ProcessorPerformance", "frequency", "Processor_Number_0");
         }
 
+        public PerformanceCounter GetSystemTotalProcessorIdlePerformanceCounter()
+        {
+            return OpenPerformanceCounter("Processor", "% Idle Time", "_Total");
+        }
+
+        public PerformanceCounter GetSystemProcessorFrequencyInformationCounter()
+        {
+            return OpenPerformanceCounter("Processor Information", "Processor Frequency", "_Total");
+        }
+
         public PerformanceCounter GetSystemMemoryAvailablePerformanceCounter()
         {
             return OpenPerformanceCounter("Memory", "Available MBytes", emptyString);

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using TvControl;
 using TvLibrary.Interfaces;
+using TvLibrary.Streaming;
 
 namespace Micropolis.TVCore
 {
@@ -118,6 +121,56 @@ namespace Micropolis.TVCore
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// The TV server's client libraries can be loaded.
+        /// </summary>
+        public bool IsTVServerInstalled()
+        {
+            try
+            {
+                return IsTVServerClientLibraryLoaded();
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static bool IsTVServerClientLibraryLoaded()
+        {
+            return typeof(RemoteControl).Assembly != null;
+        }
+
+        public int GetTVServerCardCount()
+        {
+            return GetTVServerCardCount(this.tvServer);
+        }
+
+        public TVServerCard[] GetTVServerCardProperties()
+        {
+            return GetTVServerCardProperties(this.tvServer);
+        }
+
+        /// <summary>
+        /// The user of the card, or null while the card is idle.
+        /// </summary>
+        public User GetTVServerCardUser(int cardId)
+        {
+            User user;
+            return RemoteControl.Instance.IsCardInUse(cardId, out user) ? user : null;
+        }
+
+        public int GetTVServerClientCount()
+        {
+            return RemoteControl.Instance.StreamingClients.Count;
+        }
+
+        public List<RtspClient> GetTVServerClientProperties()
+        {
+            return RemoteControl.Instance.StreamingClients;
         }
     }
 }

@@ -9,6 +9,8 @@
 //       </class>
 //     </namespace>
 //   </wmi>
+// Queries: SELECT * or a list of properties FROM a class, with an optional WHERE Prop = 'value'
+// (or an unquoted value such as TRUE), compared as text without regard to case.
 // Property types: string (default), boolean, uint8, uint16, uint32, uint64, sint32, sint64,
 // real32, real64; "uint8[]" and the other array types take values separated by spaces or commas.
 // A property that another instance of the class has, but this one lacks, is null; one that no
@@ -130,7 +132,7 @@ namespace System.Management
 
     public class ManagementObjectSearcher : IDisposable
     {
-        private static readonly Regex Select = new Regex(@"^\s*select\s+(?<props>.+?)\s+from\s+(?<class>\w+)\s*(where\s+(?<prop>\w+)\s*=\s*'(?<value>[^']*)')?\s*$", RegexOptions.IgnoreCase);
+        private static readonly Regex Select = new Regex(@"^\s*select\s+(?<props>.+?)\s+from\s+(?<class>\w+)\s*(where\s+(?<prop>\w+)\s*=\s*('(?<value>[^']*)'|(?<value>\w+)))?\s*$", RegexOptions.IgnoreCase);
         private readonly string scope;
         private readonly string query;
 

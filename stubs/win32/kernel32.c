@@ -2,8 +2,13 @@
  * Stand-in for the Windows kernel32.dll, for running the project's code under Mono on Linux.
  * Only the functions the project calls: LoadLibrary, GetProcAddress, FreeLibrary and
  * GetModuleHandle over dlopen/dlsym (a DLL name "x.dll" loads "libx.so" from this library's
- * folder), and named shared memory (OpenFileMapping, MapViewOfFile, UnmapViewOfFile,
- * CloseHandle) over POSIX shared memory ("Name" is the POSIX object "/Name").
+ * folder), named shared memory (OpenFileMapping, MapViewOfFile, UnmapViewOfFile, CloseHandle)
+ * over POSIX shared memory ("Name" is the POSIX object "/Name"), disk space over statvfs, and the
+ * processor features from /proc/cpuinfo. The power status is a device stand-in: it comes from the
+ * environment variable POWER_STATUS, "ac|percent|seconds" (ac 1 on mains, 0 on battery; e.g.
+ * "0|57|5400"); unset, the computer runs on mains without a battery. The calls that would act on
+ * this machine (SetSystemTime, SetProcessWorkingSetSize, opening and ejecting a volume) only
+ * record the call on standard error and report success.
  */
 #define _GNU_SOURCE
 #include <ctype.h>
@@ -11,18 +16,20 @@
 #include <errno.h>
 #include <fcntl.h>
 #include <limits.h>
+#include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <sys/mman.h>
 #include <sys/stat.h>
+#include <sys/statvfs.h>
 #include <unistd.h>
 
 #define FILE_MAP_WRITE 2
 #define ERROR_MOD_NOT_FOUND 126
 #define MAX_VIEWS 64
 
-typedef struct { int fd; } mapping_t;
+typedef struct { int fd; } mapping_t; /* fd -1: a volume opened by CreateFile */
 static struct { void *addr; size_t size; } views[MAX_VIEWS];
 
 /* Maps "C:\\path\\atiadlxx.dll" to "<folder of this library>/libatiadlxx.so". */
@@ -148,7 +155,8 @@ int CloseHandle(void *handle)
         errno = EINVAL;
         return 0;
     }
-    close(mapping->fd);
+    if (mapping->fd >= 0)
+        close(mapping->fd);
     free(mapping);
     return 1;
 }
@@ -188,5 +196,90 @@ int SetSystemTime(const SYSTEMTIME *time)
 {
     fprintf(stderr, "kernel32 stand-in: SetSystemTime(%04u-%02u-%02u %02u:%02u:%02u.%03u UTC)\n",
             time->year, time->month, time->day, time->hour, time->minute, time->second, time->milliseconds);
+    return 1;
+}
+
+/* Space of the file system that holds path ("C:\x" style paths are taken as they are). */
+int GetDiskFreeSpaceEx(const char *path, uint64_t *available, uint64_t *total, uint64_t *free)
+{
+    char local[PATH_MAX];
+    struct statvfs st;
+    size_t i;
+
+    if (path == NULL) {
+        errno = EINVAL;
+        return 0;
+    }
+    for (i = 0; path[i] && i < sizeof(local) - 1; i++)
+        local[i] = path[i] == '\\' ? '/' : path[i];
+    local[i] = 0;
+    if (statvfs(local, &st) != 0) {
+        errno = 3; /* ERROR_PATH_NOT_FOUND */
+        return 0;
+    }
+    if (available) *available = (uint64_t)st.f_bavail * st.f_frsize;
+    if (total) *total = (uint64_t)st.f_blocks * st.f_frsize;
+    if (free) *free = (uint64_t)st.f_bfree * st.f_frsize;
+    return 1;
+}
+
+typedef struct {
+    unsigned char ACLineStatus, BatteryFlag, BatteryLifePercent, SystemStatusFlag;
+    int BatteryLifeTime, BatteryFullLifeTime;
+} SYSTEM_POWER_STATUS;
+
+int GetSystemPowerStatus(SYSTEM_POWER_STATUS *status)
+{
+    const char *env = getenv("POWER_STATUS");
+    int ac = 1, percent = 255, seconds = -1;
+
+    if (env && *env)
+        sscanf(env, "%d|%d|%d", &ac, &percent, &seconds);
+    status->ACLineStatus = (unsigned char)ac;
+    status->BatteryFlag = percent == 255 ? 128 : (percent < 5 ? 4 : percent < 33 ? 2 : 1); /* 128: no battery */
+    status->BatteryLifePercent = (unsigned char)percent;
+    status->SystemStatusFlag = 0;
+    status->BatteryLifeTime = seconds;
+    status->BatteryFullLifeTime = -1;
+    return 1;
+}
+
+void *GetCurrentProcess(void)
+{
+    return (void *)(intptr_t)-1; /* the pseudo handle */
+}
+
+int SetProcessWorkingSetSize(void *process, intptr_t minimum, intptr_t maximum)
+{
+    (void)minimum; (void)maximum;
+    fprintf(stderr, "kernel32 stand-in: SetProcessWorkingSetSize(%p, -1, -1)\n", process);
+    return 1;
+}
+
+/* Opens only volumes, "\\.\E:", and only as a record: no device of this machine is touched. */
+void *CreateFile(const char *name, unsigned int access, unsigned int share, void *security, unsigned int disposition, unsigned int flags, void *templateFile)
+{
+    mapping_t *volume;
+
+    (void)access; (void)share; (void)security; (void)disposition; (void)flags; (void)templateFile;
+    if (name == NULL || strncmp(name, "\\\\.\\", 4) != 0) {
+        errno = 2; /* ERROR_FILE_NOT_FOUND */
+        return (void *)(intptr_t)-1;
+    }
+    fprintf(stderr, "kernel32 stand-in: CreateFile(\"%s\")\n", name);
+    volume = malloc(sizeof(*volume));
+    volume->fd = -1;
+    return volume;
+}
+
+int DeviceIoControl(void *device, unsigned int code, void *in, int inSize, void *out, int outSize, int *returned, void *overlapped)
+{
+    (void)in; (void)inSize; (void)out; (void)outSize; (void)overlapped;
+    if (device == NULL) {
+        errno = 6; /* ERROR_INVALID_HANDLE */
+        return 0;
+    }
+    fprintf(stderr, "kernel32 stand-in: DeviceIoControl(0x%08x)\n", code);
+    if (returned) *returned = 0;
     return 1;
 }
