@@ -3,20 +3,15 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Speech.Synthesis;
 using System.Windows.Forms;
-using TvEngine;
 using TvLibrary.Interfaces;
 using Log = MediaPortal.Util.Log;
 using MediaPortal.Configuration;
 using MediaPortal.Dialogs;
 using MediaPortal.GUI.Library;
-using MediaPortal.GUI.Video;
 using MediaPortal.Player;
 using MediaPortal.Profile;
-using Ralvemex.MPCore;
-using Ralvemex.TVCore;
-using Speedfan;
-using OpenHardwareMonitor;
-using xAPSensor;
+using Micropolis.MPCore;
+using Micropolis.TVCore;
 
 namespace HTPCInfoPlugin
 {
@@ -414,6 +409,10 @@ namespace HTPCInfoPlugin
       {
         switch (alertAction)
         {
+          case AlertActionType.Window:
+            coreHandler.ShowImportantNotificationDialog(alertText);
+            break;
+
           case AlertActionType.Standby:
             coreHandler.ShowImportantNotificationDialog(alertText + " " + coreHandler.GetLocalizationString(83, "Standby mode initiated..."));
             break;

@@ -1,6 +1,6 @@
 using System.IO;
 using System.Management;
-using Ralvemex.MPCore;
+using Micropolis.MPCore;
 using MediaPortal.GUI.Library;
 using HTPCInfo.Core.SMARTData;
 

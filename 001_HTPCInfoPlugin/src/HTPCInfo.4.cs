@@ -4,29 +4,19 @@ using System;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.IO;
-using System.Windows;
-using HTPCInfoPlugin.Windows;
 using Micropolis.TVCore;
 using Micropolis.MPCore;
 
 using MediaPortal.Configuration;
 using MediaPortal.GUI.Library;
-using MediaPortal.Plugins.ExternalDisplay;
 using MediaPortal.Profile;
 using Microsoft.Win32;
 using System.Net;
 using System.Security.Principal;
 
 using TvControl;
-using TvEngine;
-using TvEngine.Events;
-using TvLibrary.Implementations;
 using TvLibrary.Interfaces;
-using TvDatabase;
 
-using TVAppGeneral;
-using TvDatabaseSQL;
-using TvLibrary.Log;
 
 #endregion
 
@@ -233,7 +223,7 @@ namespace HTPCInfoPlugin {
         private void ClearOpticalProperties() {
             #region Total Number of Optical Device Available
 
-            coreHandler.SetProperty("OpticalDeviceCount", CoreHandler.emptyString);
+            coreHandler.SetProperty("OpticalDriveCount", CoreHandler.emptyString);
 
             #endregion
 
@@ -1159,7 +1149,7 @@ namespace HTPCInfoPlugin {
 
                 #region Television Device
 
-                coreHandler.SetProperty("TVDevice" + (deviceNumber + 1).ToString() + "Device", CoreHandler.emptyString);
+                coreHandler.SetProperty("TVDevice" + (deviceNumber + 1).ToString() + "Description", CoreHandler.emptyString);
 
                 #endregion
 

@@ -8,7 +8,6 @@ using MediaPortal.GUI.Library;
 using MediaPortal.Player;
 using MediaPortal.Dialogs;
 using MediaPortal.Profile;
-using TvDatabase;
 using Micropolis.MPCore;
 using Micropolis.TVCore;
 using HTPCInfo.Core;
@@ -40,9 +39,9 @@ namespace HTPCInfoPlugin
 						// the loop keeps it true for the rest of the cards.
 						alertGraphicCardSensor.CriticalValueReached = false;
 
-						// The published count is one more than the handler's value, and the loop
-						// below reads that many indices.
-						ciGPUSensorCount = ATICardHandler.GetATICardCount + 1;
+						// The published count is the handler's card count, and the loop below reads
+						// that many indices.
+						ciGPUSensorCount = ATICardHandler.GetATICardCount;
 						coreHandler.SetProperty(@"GPUSensorCount", ciGPUSensorCount.ToString());
 						if (ciGPUSensorCount > 0)
 						{
@@ -104,7 +103,7 @@ namespace HTPCInfoPlugin
 
 						alertGraphicCardSensor.CriticalValueReached = false;
 
-						ciGPUSensorCount = NVIDIACardHandler.GetNVIDIACardCount + 1;
+						ciGPUSensorCount = NVIDIACardHandler.GetNVIDIACardCount;
 						coreHandler.SetProperty(@"GPUSensorCount", ciGPUSensorCount.ToString());
 						if (ciGPUSensorCount > 0)
 						{
@@ -227,7 +226,7 @@ namespace HTPCInfoPlugin
 		private void ClearBIOSProperties()
 		{
 			coreHandler.SetProperty(@"BIOSManufacturer", CoreHandler.emptyString);
-			coreHandler.SetProperty(@"BIOSDecription", CoreHandler.emptyString);
+			coreHandler.SetProperty(@"BIOSDescription", CoreHandler.emptyString);
 		}
 
 		private void SetBIOSProperties()

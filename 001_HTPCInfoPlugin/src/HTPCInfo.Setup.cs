@@ -7,7 +7,6 @@ using MediaPortal.Dialogs;
 using MediaPortal.Player;
 using MediaPortal.Profile;
 using MediaPortal.Util;
-using HTPCInfoPlugin.Sensors;
 
 namespace HTPCInfoPlugin
 {

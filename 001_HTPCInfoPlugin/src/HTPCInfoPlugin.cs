@@ -12,9 +12,7 @@ using MediaPortal.Dialogs;
 using TvControl;
 using Micropolis.TVCore;
 
-using Dialogs;
 
-using Utils;
 
 namespace HTPCInfoPlugin
   {
@@ -366,7 +364,7 @@ namespace HTPCInfoPlugin
     /// <summary>
     /// Undefined comes first, so it is the default value of an unset provider.
     /// </summary>
-    private enum SensorProvider
+    internal enum SensorProvider
       {
       Undefined,
       Speedfan,

@@ -4,7 +4,8 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using HTPCInfo.Core.Speedfan;
 using HTPCInfo.Core.OpenHardwareMonitor;
-using Ralvemex.MPCore;
+using SensorProvider = HTPCInfoPlugin.HTPCInfo.SensorProvider;
+using Micropolis.MPCore;
 
 namespace HTPCInfoPlugin
 {

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using MediaPortal.Profile;
 using MediaPortal.Configuration;
-using Ralvemex.MPCore;
+using Micropolis.MPCore;
 
 namespace HTPCInfoPlugin
 {

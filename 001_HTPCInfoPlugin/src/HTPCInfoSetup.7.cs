@@ -3,8 +3,7 @@ namespace HTPCInfoPlugin
     using System;
     using System.Windows.Forms;
     using System.Collections.Generic;
-    using HTPCInfo.Services.Information;
-    using HTPCInfo.Properties;
+    using global::HTPCInfo.Properties;
 
     using Microsoft.Win32;
     using MediaPortal.GUI.Library;

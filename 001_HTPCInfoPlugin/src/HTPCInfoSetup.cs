@@ -5,16 +5,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using MediaPortal.Configuration;
 using MediaPortal.Dialogs;
-using Ralvemex.MPCore;
-using Ralvemex.TVCore;
+using Micropolis.MPCore;
+using Micropolis.TVCore;
 using MediaPortal.Profile;
 using MediaPortal.Player;
-using MediaPortal.Plugins;
-using MediaPortal.Services;
 using MediaPortal.Util;
 using TvControl;
 using TvLibrary.Interfaces;
-using HTPCInfoCore;
 namespace HTPCInfoPlugin
 {
   public partial class HTPCInfoSetup : Form

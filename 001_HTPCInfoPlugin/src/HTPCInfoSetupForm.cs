@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using HTPCInfo.Core;
-using Ralvemex.MPCore;
+using Micropolis.MPCore;
 
 namespace HTPCInfoPlugin {
   /// <summary>

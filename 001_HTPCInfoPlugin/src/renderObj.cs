@@ -3,14 +3,10 @@ namespace HTPCInfoPlugin
     using System;
     using System.Speech.Synthesis;
     using MediaPortal.Dialogs;
-    using HTPCInfo.Services.Information;
-    using HTPCInfo.Services.Sensor;
-    using HTPCInfo.Services.Sensor.Data;
 
     using MediaPortal.GUI.Library;
     using System.Windows.Forms;
     using MediaPortal.Profile;
-    using HTPCInfo.Common;
     using System.Collections.Concurrent;
 
     /// <summary>

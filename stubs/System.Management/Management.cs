@@ -177,9 +177,10 @@ namespace System.Management
 
                 if (match.Groups["prop"].Success)
                 {
-                    if (!properties.TryGetValue(match.Groups["prop"].Value, out PropertyData filter))
+                    if (!declared.Contains(match.Groups["prop"].Value))
                         throw new ManagementException("Invalid query");
-                    if (!string.Equals(Convert.ToString(filter.Value, CultureInfo.InvariantCulture), match.Groups["value"].Value, StringComparison.OrdinalIgnoreCase))
+                    XElement filter = instance.Elements("property").FirstOrDefault(p => string.Equals((string)p.Attribute("name"), match.Groups["prop"].Value, StringComparison.OrdinalIgnoreCase));
+                    if (filter == null || !string.Equals(Convert.ToString(Parse(filter), CultureInfo.InvariantCulture), match.Groups["value"].Value, StringComparison.OrdinalIgnoreCase))
                         continue;
                 }
 
