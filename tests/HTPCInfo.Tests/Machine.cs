@@ -18,10 +18,30 @@ namespace HTPCInfo.Tests
     {
         internal static readonly string Folder = Path.Combine(Path.GetTempPath(), "htpcinfo-tests-" + Process.GetCurrentProcess().Id);
 
+        /// <summary>
+        /// The repository's sample machine (stubs/machine).
+        /// </summary>
+        internal static readonly string Sample = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "machine"));
+
         static Machine()
         {
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Folder, "registry"));
+            foreach (string file in Directory.GetFiles(Path.Combine(Sample, "registry"), "*", SearchOption.AllDirectories))
+            {
+                string copy = Path.Combine(Folder, "registry", file.Substring(Path.Combine(Sample, "registry").Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy, true);
+            }
+        }
+
+        /// <summary>
+        /// The sample machine's WMI repository and TV server.
+        /// </summary>
+        internal static void SampleMachine()
+        {
+            Environment.SetEnvironmentVariable("WMI_REPOSITORY", Path.Combine(Sample, "wmi.xml"));
+            Environment.SetEnvironmentVariable("TVSERVER_STATE", Path.Combine(Sample, "tvserver.xml"));
         }
 
         /// <summary>
