@@ -40,7 +40,7 @@ namespace HTPCInfoPlugin
                     // index is outside the combobox's item range, which would end up in the catch
                     // below. The bounds passed here must therefore stay in step with the number of
                     // address entries in the combobox.
-                    int comboboxIndex = coreHandler.IsNumeric(xmlreader.GetValueAsInt(pluginReference.Name, "MonitorxAPSensorIPAddress", 0), 0, 3, 0);
+                    int comboboxIndex = coreHandler.IsNumeric(xmlreader.GetValueAsInt(pluginReference.Name, "MonitorxAPSensorIPAddress", 0), 0, 4, 0);
 
                     // The stored flag is only applied when the index is usable. Otherwise the
                     // sensor is shown unchecked and the first address is selected, so the two
@@ -63,7 +63,7 @@ namespace HTPCInfoPlugin
                     // Defaults to true, so a fresh configuration selects the local TV server
                     // option.
                     bool TVServerIPAddressLocal = xmlreader.GetValueAsBool(pluginReference.Name, "MonitorTVServerIPAddressLocal", true);
-                    comboboxIndex = coreHandler.IsNumeric(xmlreader.GetValueAsInt(pluginReference.Name, "MonitorTVServerIPAddress", 0), 0, 3, 0);
+                    comboboxIndex = coreHandler.IsNumeric(xmlreader.GetValueAsInt(pluginReference.Name, "MonitorTVServerIPAddress", 0), 0, 4, 0);
 
                     // Only a stored non-local choice with a usable index selects the address radio
                     // button. Every other case falls back to the local option with the first
@@ -583,10 +583,6 @@ namespace HTPCInfoPlugin
                     checkbox_SettingsShowConfirmationDialogs.Checked = xmlreader.GetValueAsBool(pluginReference.Name, "ShowConfirmationDialogs", true);
                     checkbox_SettingsShowNotificationDialogs.Checked = xmlreader.GetValueAsBool(pluginReference.Name, "ShowNotificationDialogs", true);
 
-                    // The stored value is one-based and the combobox index is zero-based. For
-                    // example, a stored 1 selects index 0 and a stored 3 selects index 2. The
-                    // combobox needs at least three entries.
-                    combobox_SettingsStartScreen.SelectedIndex = coreHandler.IsNumeric(xmlreader.GetValueAsInt(pluginReference.Name, "StartScreen", 1), 1, 3, 1) - 1;
 
                     checkbox_SettingsShowGauges.Checked = xmlreader.GetValueAsBool(pluginReference.Name, "GaugeUsed", true);
                     // The gauge type index bounds, 0 to 4, must match the gauge combobox's item
@@ -594,6 +590,13 @@ namespace HTPCInfoPlugin
                     combobox_SettingsGaugeType.SelectedIndex = coreHandler.IsNumeric(xmlreader.GetValueAsInt(pluginReference.Name, "GaugeType", 0), 0, 4, 0);
 
                     checkbox_SettingsShowSummary.Checked = xmlreader.GetValueAsBool(pluginReference.Name, "SummaryUsed", true);
+
+                    // Read after the gauge and summary options, whose change handler moves a start
+                    // screen they do not offer back to the first one.
+                    // The stored value is one-based and the combobox index is zero-based. For
+                    // example, a stored 1 selects index 0 and a stored 3 selects index 2. The
+                    // combobox needs at least four entries.
+                    combobox_SettingsStartScreen.SelectedIndex = coreHandler.IsNumeric(xmlreader.GetValueAsInt(pluginReference.Name, "StartScreen", 1), 1, 4, 1) - 1;
 
                     checkbox_SettingsRefreshOnlyIfPluginWindowIsOpen.Checked = xmlreader.GetValueAsBool(pluginReference.Name, "RefreshOnlyIfPluginIsOpen", false);
                     checkbox_SettingsRefreshOnlyIfMediaPortalWindowIsOpen.Checked = xmlreader.GetValueAsBool(pluginReference.Name, "RefreshOnlyIfMediaPortalIsOpen", true);

@@ -42,7 +42,7 @@ namespace HTPCInfoPlugin
       this.checkbox_MonitorSettingsLocalHarddiskSMARTSupport.TabIndex = 18;
       this.checkbox_MonitorSettingsLocalHarddiskSMARTSupport.Text = "S.M.A.R.T. data s&upport";
       this.checkbox_MonitorSettingsLocalHarddiskSMARTSupport.UseVisualStyleBackColor = true;
-      this.checkbox_MonitorSettingsLocalHarddiskSMARTSupport.CheckedChanged += new System.EventHandler(this.checkbox_MonitorNetworkInterface_CheckedChanged);
+      this.checkbox_MonitorSettingsNetworkInterface.CheckedChanged += new System.EventHandler(this.checkbox_MonitorNetworkInterface_CheckedChanged);
       // 
       // checkbox_MonitorSettingsxAPSensor
       // 
