@@ -64,17 +64,8 @@ namespace HTPCInfo.Tests
             try
             {
                 Assert.Equal(CoreHandler.emptyString, coreHandler.GetWANIPAddress());
-                using (HttpListener listener = new HttpListener())
+                using (Page("http://127.0.0.1:18095/", "<html><body>Current IP Address: 203.0.113.7</body></html>"))
                 {
-                    listener.Prefixes.Add("http://127.0.0.1:18095/");
-                    listener.Start();
-                    listener.BeginGetContext(result =>
-                    {
-                        HttpListenerContext context = listener.EndGetContext(result);
-                        byte[] page = Encoding.ASCII.GetBytes("<html><body>Current IP Address: 203.0.113.7</body></html>");
-                        context.Response.OutputStream.Write(page, 0, page.Length);
-                        context.Response.Close();
-                    }, null);
                     Assert.Equal("203.0.113.7", coreHandler.GetWANIPAddress());
                 }
             }

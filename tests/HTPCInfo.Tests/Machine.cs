@@ -69,6 +69,24 @@ namespace HTPCInfo.Tests
         }
 
         /// <summary>
+        /// Serves the page once at the address (http://127.0.0.1:port/); dispose to stop.
+        /// </summary>
+        internal static IDisposable Page(string prefix, string page)
+        {
+            System.Net.HttpListener listener = new System.Net.HttpListener();
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            listener.BeginGetContext(result =>
+            {
+                System.Net.HttpListenerContext context = listener.EndGetContext(result);
+                byte[] data = System.Text.Encoding.ASCII.GetBytes(page);
+                context.Response.OutputStream.Write(data, 0, data.Length);
+                context.Response.Close();
+            }, null);
+            return listener;
+        }
+
+        /// <summary>
         /// Starts the SpeedFan stand-in with the given arguments; dispose to stop it.
         /// </summary>
         internal static IDisposable SpeedFan(string arguments)

@@ -260,17 +260,8 @@ namespace HTPCInfo.Tests
         [Fact]
         public void UpdateCheckAnnouncesANewerPublishedVersion()
         {
-            using (HttpListener listener = new HttpListener())
+            using (Page("http://127.0.0.1:18096/", "9.1.0.0"))
             {
-                listener.Prefixes.Add("http://127.0.0.1:18096/");
-                listener.Start();
-                listener.BeginGetContext(result =>
-                {
-                    HttpListenerContext context = listener.EndGetContext(result);
-                    byte[] page = Encoding.ASCII.GetBytes("9.1.0.0");
-                    context.Response.OutputStream.Write(page, 0, page.Length);
-                    context.Response.Close();
-                }, null);
                 Environment.SetEnvironmentVariable("HTPCINFO_UPDATE_URL", "http://127.0.0.1:18096/version.txt");
                 try
                 {
