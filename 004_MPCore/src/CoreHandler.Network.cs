@@ -177,10 +177,17 @@ namespace Micropolis.MPCore
                 packet[i] = Convert.ToByte(parts[(i - 6) % 6], 16);
             }
 
+            // HTPCINFO_WAKEUP_ADDRESS replaces the broadcast address, e.g. with 127.0.0.1.
+            IPAddress target;
+            if (!IPAddress.TryParse(Environment.GetEnvironmentVariable("HTPCINFO_WAKEUP_ADDRESS"), out target))
+            {
+                target = IPAddress.Broadcast;
+            }
+
             using (UdpClient client = new UdpClient())
             {
                 client.EnableBroadcast = true;
-                client.Send(packet, packet.Length, new IPEndPoint(IPAddress.Broadcast, port));
+                client.Send(packet, packet.Length, new IPEndPoint(target, port));
             }
         }
 

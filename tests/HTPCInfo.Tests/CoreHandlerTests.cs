@@ -71,7 +71,7 @@ namespace HTPCInfo.Tests
             }
             finally
             {
-                Environment.SetEnvironmentVariable("HTPCINFO_WAN_ADDRESS_URL", null);
+                Environment.SetEnvironmentVariable("HTPCINFO_WAN_ADDRESS_URL", NoPage);
             }
         }
 

@@ -23,10 +23,18 @@ namespace HTPCInfo.Tests
         /// </summary>
         internal static readonly string Sample = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "machine"));
 
+        /// <summary>
+        /// Where no page answers: the look-ups that the code would make on the internet go here.
+        /// </summary>
+        internal const string NoPage = "http://127.0.0.1:9/";
+
         static Machine()
         {
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Folder, "registry"));
+            Environment.SetEnvironmentVariable("HTPCINFO_WAN_ADDRESS_URL", NoPage);
+            Environment.SetEnvironmentVariable("HTPCINFO_UPDATE_URL", NoPage);
+            Environment.SetEnvironmentVariable("HTPCINFO_WAKEUP_ADDRESS", "127.0.0.1");
             foreach (string file in Directory.GetFiles(Path.Combine(Sample, "registry"), "*", SearchOption.AllDirectories))
             {
                 string copy = Path.Combine(Folder, "registry", file.Substring(Path.Combine(Sample, "registry").Length + 1));

@@ -270,7 +270,7 @@ namespace HTPCInfo.Tests
                 }
                 finally
                 {
-                    Environment.SetEnvironmentVariable("HTPCINFO_UPDATE_URL", null);
+                    Environment.SetEnvironmentVariable("HTPCINFO_UPDATE_URL", NoPage);
                 }
             }
         }
