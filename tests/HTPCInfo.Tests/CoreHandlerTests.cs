@@ -60,14 +60,14 @@ namespace HTPCInfo.Tests
         public void WANAddressComesFromTheLookUpPage()
         {
             CoreHandler coreHandler = new CoreHandler();
-            Environment.SetEnvironmentVariable("HTPCINFO_WAN_ADDRESS_URL", "http://127.0.0.1:18095/");
             try
             {
-                Assert.Equal(CoreHandler.emptyString, coreHandler.GetWANIPAddress());
                 using (Page("http://127.0.0.1:18095/", "<html><body>Current IP Address: 203.0.113.7</body></html>"))
                 {
+                    Environment.SetEnvironmentVariable("HTPCINFO_WAN_ADDRESS_URL", "http://127.0.0.1:18095/");
                     Assert.Equal("203.0.113.7", coreHandler.GetWANIPAddress());
                 }
+                Assert.Equal(CoreHandler.emptyString, coreHandler.GetWANIPAddress());
             }
             finally
             {
