@@ -1,7 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
-using System.Net;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Speech.Synthesis;
@@ -276,18 +274,11 @@ namespace Micropolis.MPCore
 
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(PluginUpdateUrl);
-                request.Timeout = 5000;
-                request.ReadWriteTimeout = 5000;
-                using (WebResponse response = request.GetResponse())
-                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                Match published = Regex.Match(ReadPage(PluginUpdateUrl), @"\d+(\.\d+){1,3}");
+                Version version;
+                if (published.Success && Version.TryParse(published.Value, out version) && version > this.updatePlugin.GetName().Version)
                 {
-                    Match published = Regex.Match(reader.ReadToEnd(), @"\d+(\.\d+){1,3}");
-                    Version version;
-                    if (published.Success && Version.TryParse(published.Value, out version) && version > this.updatePlugin.GetName().Version)
-                    {
-                        this.updateVersion = version;
-                    }
+                    this.updateVersion = version;
                 }
             }
             catch (Exception ex)

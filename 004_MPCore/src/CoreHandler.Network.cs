@@ -77,19 +77,27 @@ namespace Micropolis.MPCore
         {
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(WANAddressLookupUrl);
-                request.Timeout = 5000;
-                request.ReadWriteTimeout = 5000;
-                using (WebResponse response = request.GetResponse())
-                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-                {
-                    Match address = Regex.Match(reader.ReadToEnd(), @"\b\d{1,3}(\.\d{1,3}){3}\b");
-                    return address.Success ? address.Value : emptyString;
-                }
+                Match address = Regex.Match(ReadPage(WANAddressLookupUrl), @"\b\d{1,3}(\.\d{1,3}){3}\b");
+                return address.Success ? address.Value : emptyString;
             }
             catch (Exception)
             {
                 return emptyString;
+            }
+        }
+
+        /// <summary>
+        /// The text of a web page, read with a timeout of five seconds.
+        /// </summary>
+        private static string ReadPage(string url)
+        {
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.Timeout = 5000;
+            request.ReadWriteTimeout = 5000;
+            using (WebResponse response = request.GetResponse())
+            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+            {
+                return reader.ReadToEnd();
             }
         }
 

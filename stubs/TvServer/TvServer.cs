@@ -93,9 +93,7 @@ namespace TvControl
         {
             get
             {
-                XElement state = State.Load();
-                if (state == null || !State.SameHost((string)state.Attribute("host") ?? "localhost", HostName))
-                    throw new SocketException(10061);
+                State.Load();
                 return new Controller();
             }
         }
@@ -156,18 +154,22 @@ namespace TvControl
 
     internal static class State
     {
+        /// <summary>
+        /// The state of the server at RemoteControl.HostName; throws SocketException when there
+        /// is none.
+        /// </summary>
         internal static XElement Load()
         {
             string file = Environment.GetEnvironmentVariable("TVSERVER_STATE");
-            return !string.IsNullOrEmpty(file) && System.IO.File.Exists(file) ? XElement.Load(file) : null;
+            XElement state = !string.IsNullOrEmpty(file) && System.IO.File.Exists(file) ? XElement.Load(file) : null;
+            if (state == null || !SameHost((string)state.Attribute("host") ?? "localhost", RemoteControl.HostName))
+                throw new SocketException(10061);
+            return state;
         }
 
         internal static List<VirtualCard> Cards()
         {
-            XElement state = Load();
-            if (state == null || !SameHost((string)state.Attribute("host") ?? "localhost", RemoteControl.HostName))
-                throw new SocketException(10061);
-            return state.Elements("card").Select((c, i) => new VirtualCard
+            return Load().Elements("card").Select((c, i) => new VirtualCard
             {
                 Id = i + 1,
                 Name = (string)c.Attribute("name"),
