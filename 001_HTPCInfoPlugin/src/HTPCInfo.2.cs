@@ -341,6 +341,19 @@ namespace HTPCInfoPlugin
         showConfirmationDialog = reader.GetValueAsBool(pluginReference.Name, "ShowConfirmationDialogs", true);
         showNotificationDialog = reader.GetValueAsBool(pluginReference.Name, "ShowNotificationDialogs", true);
 
+        // The gauge and summary flags are read before the start screen is checked. The check below
+        // therefore sees the stored values.
+        useGaugeScreen = reader.GetValueAsBool(pluginReference.Name, "GaugeUsed", true);
+        useHighGranularityGauges = reader.GetValueAsBool(pluginReference.Name, "GaugeHighGranularity", false);
+        gaugeType = (GaugeType)reader.GetValueAsInt(pluginReference.Name, "GaugeType", (int) GaugeType.Gauge1);
+        // Any stored gauge number outside Gauge1 to Gauge5 resets to Gauge1, so later code can
+        // treat gaugeType as one of the five defined values.
+        if ( ((int)gaugeType < (int)GaugeType.Gauge1) || ((int)gaugeType > (int)GaugeType.Gauge5))
+        {
+          gaugeType = GaugeType.Gauge1;
+        }
+        useSummaryScreen = reader.GetValueAsBool(pluginReference.Name, "SummaryUsed", true);
+
         startScreen = (ScreenType)reader.GetValueAsInt(pluginReference.Name, "StartScreen", (int) ScreenType.Overview);
         // The start screen falls back to the overview screen when the stored number lies outside
         // the Overview to Summary range, or when it names the gauge or summary screen while that
@@ -352,19 +365,6 @@ namespace HTPCInfoPlugin
         {
           startScreen = ScreenType.Overview;
         }
-
-        // The gauge and summary flags are read after the start screen is checked. The check above
-        // therefore sees whatever values these fields held before this call.
-        useGaugeScreen = reader.GetValueAsBool(pluginReference.Name, "GaugeUsed", true);
-        useHighGranularityGauges = reader.GetValueAsBool(pluginReference.Name, "GaugeHighGranularity", false);
-        gaugeType = (GaugeType)reader.GetValueAsInt(pluginReference.Name, "GaugeType", (int) GaugeType.Gauge1);
-        // Any stored gauge number outside Gauge1 to Gauge5 resets to Gauge1, so later code can
-        // treat gaugeType as one of the five defined values.
-        if ( ((int)gaugeType < (int)GaugeType.Gauge1) || ((int)gaugeType > (int)GaugeType.Gauge5))
-        {
-          gaugeType = GaugeType.Gauge1;
-        }
-        useSummaryScreen = reader.GetValueAsBool(pluginReference.Name, "SummaryUsed", true);
 
         refreshOnlyIfPluginWindowIsOpen = reader.GetValueAsBool(pluginReference.Name, "RefreshOnlyIfPluginIsOpen", false);
         refreshOnlyIfMediaPortalWindowIsOpen = reader.GetValueAsBool(pluginReference.Name, "RefreshOnlyIfMediaPortalIsOpen", true);
@@ -403,8 +403,8 @@ namespace HTPCInfoPlugin
     /// <param name="alertText">The alert text.</param>
     private void ShowAlertNotification(AlertActionType alertAction, string alertText)
     {
-      // Only Standby and Shutdown add a suffix to the notice. For any other action, including
-      // Window, nothing is shown here.
+      // Only Standby and Shutdown add a suffix to the notice. Window shows the text alone, and for
+      // any other action nothing is shown here.
       if (string.IsNullOrEmpty(alertText) == false)
       {
         switch (alertAction)
@@ -431,9 +431,9 @@ namespace HTPCInfoPlugin
     /// <param name="alertText">The alert text.</param>
     private void SetAlertText(AlertType alertType, string alertText)
     {
-      // An empty text is ignored, so calling this with an empty string does not clear the
-      // property. ClearAlertProperties writes the empty values directly.
-      if (string.IsNullOrEmpty(alertText) == false)
+      // A null text is ignored. Calling this with an empty string clears the property.
+      // ClearAlertProperties writes the empty values directly.
+      if (alertText != null)
       {
         switch (alertType)
         {
@@ -580,8 +580,7 @@ namespace HTPCInfoPlugin
         }
         else
         {
-          // This call passes an empty text, which SetAlertText ignores. An earlier alert message
-          // therefore stays on screen until ClearAlertProperties runs.
+          // This call passes an empty text, which clears an earlier alert message.
           SetAlertText(AlertType.SystemSensor, CoreHandler.emptyString);
         }
       }
