@@ -211,10 +211,9 @@ namespace HTPCInfoPlugin
 					tvClient.Count = 0;
 				}
 				//set tv client core properties
-				coreHandler.SetProperty("TVClientCount", tvClient.Clients.Count.ToString());
-				// The count property above is read from the Clients list, while this state and the
-				// loop below use Count. After a failed fetch Count is 0, so the state reads as not
-				// connected.
+				coreHandler.SetProperty("TVClientCount", tvClient.Count.ToString());
+				// The count property above, this state and the loop below all use Count. After a
+				// failed fetch Count is 0, so the state reads as not connected.
 				coreHandler.SetProperty("TVClientConnectionState", ConvertSingleStatusFlag(tvClient.Count > 0));
 				//check for tv clients
 				if ((tvClient.Count > 0) && (tvClient.Clients != null))
@@ -420,6 +419,12 @@ namespace HTPCInfoPlugin
 												alertSystemSensor.CriticalValueReached = (tempValue) >= (decimal)alertSystemSensor.CriticalValue;
 											}
 										}
+										else
+										{
+											//skip the disabled slot
+											temperatureSensorTypeCounter++;
+											if (temperatureSensorTypeCounter >= 10) break;
+										}
 									}
 								}
 								else
@@ -456,6 +461,12 @@ namespace HTPCInfoPlugin
 											//count for next sensor property
 											temperatureSensorTypeCounter++;
 											//check for fan sensor count overflow
+											if (temperatureSensorTypeCounter >= 10) break;
+										}
+										else
+										{
+											//skip the disabled slot
+											temperatureSensorTypeCounter++;
 											if (temperatureSensorTypeCounter >= 10) break;
 										}
 									}
@@ -498,6 +509,12 @@ namespace HTPCInfoPlugin
 											//count for next sensor property
 											temperatureSensorTypeCounter++;
 											//check for voltage sensor count overflow
+											if (temperatureSensorTypeCounter >= 10) break;
+										}
+										else
+										{
+											//skip the disabled slot
+											temperatureSensorTypeCounter++;
 											if (temperatureSensorTypeCounter >= 10) break;
 										}
 									}
@@ -565,6 +582,12 @@ namespace HTPCInfoPlugin
 												alertSystemSensor.CriticalValueReached = (tempValue) >= (decimal)alertSystemSensor.CriticalValue;
 											}
 										}
+										else
+										{
+											//skip the disabled slot
+											temperatureSensorTypeCounter++;
+											if (temperatureSensorTypeCounter >= 10) break;
+										}
 									}
 								}
 								else
@@ -606,6 +629,12 @@ namespace HTPCInfoPlugin
 											//check for fan sensor count overflow
 											if (temperatureSensorTypeCounter >= 10) break;
 										}
+										else
+										{
+											//skip the disabled slot
+											temperatureSensorTypeCounter++;
+											if (temperatureSensorTypeCounter >= 10) break;
+										}
 									}
 								}
 								else
@@ -645,6 +674,12 @@ namespace HTPCInfoPlugin
 											//count for next sensor property
 											temperatureSensorTypeCounter++;
 											//check for voltage sensor count overflow
+											if (temperatureSensorTypeCounter >= 10) break;
+										}
+										else
+										{
+											//skip the disabled slot
+											temperatureSensorTypeCounter++;
 											if (temperatureSensorTypeCounter >= 10) break;
 										}
 									}
@@ -797,6 +832,12 @@ namespace HTPCInfoPlugin
 									alertSystemSensor.CriticalValueReached = (sensorTemp) >= (decimal)alertSystemSensor.CriticalValue;
 								}
 							}
+							else
+							{
+								//skip the disabled slot
+								sensorTypeCounter++;
+								if (sensorTypeCounter >= 10) break;
+							}
 						}
 					}
 
@@ -830,6 +871,12 @@ namespace HTPCInfoPlugin
 								//count for next sensor property
 								sensorTypeCounter++;
 								//check for fan sensor count overflow
+								if (sensorTypeCounter >= 10) break;
+							}
+							else
+							{
+								//skip the disabled slot
+								sensorTypeCounter++;
 								if (sensorTypeCounter >= 10) break;
 							}
 						}

@@ -127,6 +127,9 @@ namespace HTPCInfo.Tests
             Assert.Equal("48.0°C", monitor["SensorTemperatureCPU"]);
             Assert.Equal("36.5°C", monitor["SensorTemperatureBoard"]);
             Assert.Equal("1254rpm", monitor["SensorFan0"]);
+
+            var firstOff = PluginHost.Properties(new PluginHost(("SensorProvider", 2), ("OpenHardwareMonitorTemperatureType0Enabled", false), ("OpenHardwareMonitorTemperatureType1", "Board")).Run("wait 3\nproperties Sensor"));
+            Assert.Equal("36.5°C", firstOff["SensorTemperatureBoard"]);
         }
 
         [Fact]
