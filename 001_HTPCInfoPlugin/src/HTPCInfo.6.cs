@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Speech.Synthesis;
 using System.Management;
+using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using MediaPortal.Configuration;
 using MediaPortal.GUI.Library;
@@ -426,11 +427,14 @@ namespace HTPCInfoPlugin
 			coreHandler.SetProperty(@"EnergyConsumptionCost", CoreHandler.emptyString);
 		}
 
+		[DllImport("kernel32.dll")]
+		private static extern ulong GetTickCount64();
+
 		private void SetEnergyProperties()
 		{
 			if (monitorEnergy)
 			{
-				energyConsumption.Minutes = Math.Round((double)(Environment.TickCount / defaultPingTimeout / 60), 2);
+				energyConsumption.Minutes = Math.Round((double)GetTickCount64() / defaultPingTimeout / 60, 2);
 				energyConsumption.Hours = Math.Round(energyConsumption.Minutes / 60, 2);
 				// Power in kWh is watts times hours divided by 1000; for example, 100 W for 2
 				// hours gives 0.2 kWh. Cost is that figure times CostKWh, so at 0.30 per kWh it is

@@ -3,10 +3,11 @@
  * Only the functions the project calls: LoadLibrary, GetProcAddress, FreeLibrary and
  * GetModuleHandle over dlopen/dlsym (a DLL name "x.dll" loads "libx.so" from this library's
  * folder), named shared memory (OpenFileMapping, MapViewOfFile, UnmapViewOfFile, CloseHandle)
- * over POSIX shared memory ("Name" is the POSIX object "/Name"), disk space over statvfs, and the
- * processor features from /proc/cpuinfo. The power status is a device stand-in: it comes from the
- * environment variable POWER_STATUS, "ac|percent|seconds" (ac 1 on mains, 0 on battery; e.g.
- * "0|57|5400"); unset, the computer runs on mains without a battery. The calls that would act on
+ * over POSIX shared memory ("Name" is the POSIX object "/Name"), disk space over statvfs, the
+ * processor features from /proc/cpuinfo and the time since start-up from the boot clock. The power
+ * status is a device stand-in: it comes from the environment variable POWER_STATUS,
+ * "ac|percent|seconds" (ac 1 on mains, 0 on battery; e.g. "0|57|5400"); unset, the computer runs on
+ * mains without a battery. The calls that would act on
  * this machine (SetSystemTime, SetProcessWorkingSetSize, opening and ejecting a volume) only
  * record the call on standard error and report success.
  */
@@ -23,6 +24,7 @@
 #include <sys/mman.h>
 #include <sys/stat.h>
 #include <sys/statvfs.h>
+#include <time.h>
 #include <unistd.h>
 
 #define FILE_MAP_WRITE 2
@@ -187,6 +189,15 @@ int IsProcessorFeaturePresent(unsigned int feature)
         }
     fclose(f);
     return found;
+}
+
+/* Milliseconds since this machine started, suspended time included. */
+uint64_t GetTickCount64(void)
+{
+    struct timespec now;
+
+    clock_gettime(CLOCK_BOOTTIME, &now);
+    return (uint64_t)now.tv_sec * 1000 + now.tv_nsec / 1000000;
 }
 
 /* Never sets this machine's clock: records the call on standard error and reports success. */
