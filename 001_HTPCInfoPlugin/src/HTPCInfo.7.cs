@@ -1323,9 +1323,9 @@ namespace HTPCInfoPlugin
         /// </summary>
         private bool CheckRealTimeRefresh()
         {
-            return ((refreshOnlyIfPluginWindowIsOpen && (!refreshOnlyIfPluginWindowIsOpen || !coreHandler.IsPluginInForeground())) ||
-                    (!refreshOnlyIfMediaPortalWindowIsOpen || (!refreshOnlyIfMediaPortalWindowIsOpen || !coreHandler.IsMPInForeground()) ||
-                     (!refreshOnlyIfNoVideoOrTVIsPlaying || (!refreshOnlyIfNoVideoOrTVIsPlaying || (!coreHandler.CheckIfFrameRateIsZero() || !coreHandler.IsFullScreenOpen())))));
+            return ((!refreshOnlyIfPluginWindowIsOpen || coreHandler.IsPluginInForeground()) &&
+                    (!refreshOnlyIfMediaPortalWindowIsOpen || coreHandler.IsMPInForeground()) &&
+                    (!refreshOnlyIfNoVideoOrTVIsPlaying || (!coreHandler.CheckIfFrameRateIsZero() || !coreHandler.IsFullScreenOpen())));
         }
 
         /// <summary>
