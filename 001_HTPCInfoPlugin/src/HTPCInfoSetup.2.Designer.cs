@@ -500,7 +500,7 @@ namespace HTPCInfoPlugin
 			// folderBrowserDialog_MonitorSettingsSharedHarddisk
 			// 
 			this.folderBrowserDialog_MonitorSettingsSharedHarddisk.Description = "Select shared drive...";
-			this.folderBrowserDialog_MonitorSettingsSharedHarddisk.RootFolder = System.Environment.SpecialFolder.DesktopDirectory;
+			this.folderBrowserDialog_MonitorSettingsSharedHarddisk.RootFolder = System.Environment.SpecialFolder.Desktop;
 			this.folderBrowserDialog_MonitorSettingsSharedHarddisk.ShowNewFolderButton = false;
 			// 
 			// fileBrowserDialog_MonitorSettingsFile
