@@ -50,7 +50,8 @@ namespace HTPCInfo.Core.ATI
         /// </summary>
         public void Dispose()
         {
-            ADL.ADL_Main_Control_Destroy();
+            if (ADL.ADL_Main_Control_Destroy != null)
+                ADL.ADL_Main_Control_Destroy();
             ADL.FreeLib();
         }
 

@@ -128,7 +128,10 @@ namespace HTPCInfo.Core.ATI
 
 		public void Dispose()
 		{
-			NativeLoader.GetDelegateP()();
+			if (NativeLoader.GetDelegateP() != null)
+			{
+				NativeLoader.GetDelegateP()();
+			}
 			NativeLoader.FreeModule();
 		}
 
