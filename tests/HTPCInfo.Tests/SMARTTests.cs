@@ -60,7 +60,7 @@ namespace HTPCInfo.Tests
         }
 
         [Fact]
-        public void HealthPercentIsCappedPerAttributeAndZeroReadsAsFull()
+        public void HealthPercentIsCappedPerAttributeAndWorstReadsAsZero()
         {
             Disks(VendorSpecific((0x05, 100, 50)),
                   VendorSpecific((0x05, 1, 90), (0x0A, 1, 90), (0xB8, 1, 90), (0xC4, 1, 90), (0xC5, 1, 90), (0xC6, 1, 90), (0x0D, 1, 90)),
@@ -69,9 +69,19 @@ namespace HTPCInfo.Tests
             Assert.True(handler.InitSMARTValues());
 
             Assert.Equal(30, handler.GetSMARTHealthPercentValue(0));
-            Assert.Equal(100, handler.GetSMARTHealthPercentValue(1));
+            Assert.Equal(0, handler.GetSMARTHealthPercentValue(1));
             Assert.Equal(100, handler.GetSMARTHealthPercentValue(2));
             Assert.Equal(-1, handler.GetSMARTHealthPercentValue(-1));
+        }
+
+        [Fact]
+        public void ReadsAttributesInTheWholeTableWhateverTheRevision()
+        {
+            Disks(VendorSpecific(Enumerable.Repeat((0x01, 100, 0), 29).Concat(new[] { (0xC2, 64, 36) }).ToArray()));
+            SMARTHandler handler = new SMARTHandler();
+
+            Assert.True(handler.InitSMARTValues());
+            Assert.Equal("36", handler.GetSMARTDataVendorSpecificValue(0, Attribute.Temperature));
         }
 
         [Fact]

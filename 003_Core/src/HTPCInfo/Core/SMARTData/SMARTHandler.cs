@@ -260,10 +260,10 @@ namespace HTPCInfo.Core.SMARTData
                     // The cast assumes VendorSpecific is a byte array; a null value makes the
                     // indexing below throw, which is not a ManagementException.
                     Byte[] arrayRawSmartData = (Byte[])moData.Properties["VendorSpecific"].Value;
-                    // Byte 0 of VendorSpecific is used as an entry count plus one, so i runs over
-                    // data[0] - 1 entries of 12 bytes each. For example, data[0] = 31 gives 30
-                    // entries at offsets 0, 12, ..., 348, with id bytes at 2, 14, ..., 350.
-                    for (int i = 0; i < ((Byte[])arrayRawSmartData)[0] - 1; i++)
+                    // Bytes 0 and 1 of VendorSpecific hold the revision; the table that follows has
+                    // 30 entries of 12 bytes each, at offsets 0, 12, ..., 348, with id bytes at
+                    // 2, 14, ..., 350.
+                    for (int i = 0; i < 30; i++)
                     {
                         index = i * 12;
                         // An entry's id sits 2 bytes past its 12-byte start. Every getter below
@@ -610,9 +610,9 @@ namespace HTPCInfo.Core.SMARTData
                           100); // PERCENT
 
             // With every factor at its cap the product is 0.3*0.5*0.5*0.6*0.6*0.3*0.8*100 = 0.648.
-            // That truncates to 0, and this line then yields 100. A result of 0 or below is
-            // reported as 100.
-            return (healthValue > 0) ? healthValue : 100;
+            // That truncates to 0, and this line then yields 0. A result of 0 or below is
+            // reported as 0.
+            return (healthValue > 0) ? healthValue : 0;
         }
 
         /* glue logic: classify the healt status based on the 'actual' returned value */
