@@ -858,11 +858,10 @@ namespace HTPCInfo.Core
                     // Layout as this class reads it: a two-byte header, then 12-byte attribute
                     // blocks. Block i starts at i * 12 + 2. Relative to the stored offset, the
                     // readers take +2 as the ID, +3 as threshold, +4 as unknown, +5 as current
-                    // value, +6 as worst, and +7 and +8 as the two low raw bytes. The number of
-                    // blocks scanned is data[0] - 1, computed as int. A first byte of 16 scans
-                    // fields 0 to 14 (offsets 0 to 168). A first byte of 0 or 1 scans nothing and
-                    // leaves the disk with no attributes.
-                    for (int field = 0; field < data[0] - 1; field++)
+                    // value, +6 as worst, and +7 and +8 as the two low raw bytes. All 30 blocks
+                    // of the attribute table are scanned (offsets 0 to 348), whatever the first
+                    // byte holds.
+                    for (int field = 0; field < 30; field++)
                     {
                         // The attribute blocks consist of blocks of 12 bytes, 
                         // and the first byte is the code of the attribute which 
@@ -1238,42 +1237,42 @@ namespace HTPCInfo.Core
             // caps are 70, 50, 50, 40, 40, 70 and 20. The index is not checked here: only the
             // public getter gates it, and a direct call with maxDiskNumber or more would index
             // past the array.
-            int healthValue =
+            int healthValue = (int)(
                 ((100 -
                   Math.Min(GetVendorSpecificValue(
                       SMARTDataVendorSpecific[diskNumber].ReallocationSectorCount.startValue,
                       SMARTDataVendorSpecific[diskNumber].ReallocationSectorCount.dataValue) * 2,
                            (int)
                            SMARTAttributeHealthLimitVendorSpecific.
-                               HEALTH_LIMIT_SMART_ATTRIB_REALLOCATION_SECTOR_COUNT))/100)*
+                               HEALTH_LIMIT_SMART_ATTRIB_REALLOCATION_SECTOR_COUNT))/100.0)*
                 ((100 -
                   Math.Min(GetVendorSpecificValue(
                       SMARTDataVendorSpecific[diskNumber].SpinRetryCount.startValue,
                       SMARTDataVendorSpecific[diskNumber].SpinRetryCount.dataValue) * 2,
                            (int)
                            SMARTAttributeHealthLimitVendorSpecific.
-                               HEALTH_LIMIT_SMART_ATTRIB_SPIN_RETRY_COUNT))/100)*
+                               HEALTH_LIMIT_SMART_ATTRIB_SPIN_RETRY_COUNT))/100.0)*
                 ((100 -
                   Math.Min(GetVendorSpecificValue(
                       SMARTDataVendorSpecific[diskNumber].EndToEndErrorRate.startValue,
                       SMARTDataVendorSpecific[diskNumber].EndToEndErrorRate.dataValue),
                            (int)
                            SMARTAttributeHealthLimitVendorSpecific.
-                               HEALTH_LIMIT_SMART_ATTRIB_END_TO_END_ERROR_RATE))/100)*
+                               HEALTH_LIMIT_SMART_ATTRIB_END_TO_END_ERROR_RATE))/100.0)*
                 ((100 -
                   Math.Min(GetVendorSpecificValue(
                       SMARTDataVendorSpecific[diskNumber].ReallocationEventCount.startValue,
                       SMARTDataVendorSpecific[diskNumber].ReallocationEventCount.dataValue),
                            (int)
                            SMARTAttributeHealthLimitVendorSpecific.
-                               HEALTH_LIMIT_SMART_ATTRIB_REALLOCATION_EVENT_COUNT))/100)*
+                               HEALTH_LIMIT_SMART_ATTRIB_REALLOCATION_EVENT_COUNT))/100.0)*
                 ((100 -
                   Math.Min(GetVendorSpecificValue(
                       SMARTDataVendorSpecific[diskNumber].CurrentPendingSectorCount.startValue,
                       SMARTDataVendorSpecific[diskNumber].CurrentPendingSectorCount.dataValue),
                            (int)
                            SMARTAttributeHealthLimitVendorSpecific.
-                               HEALTH_LIMIT_SMART_ATTRIB_CURRENT_PENDING_SECTOR_COUNT))/100)*
+                               HEALTH_LIMIT_SMART_ATTRIB_CURRENT_PENDING_SECTOR_COUNT))/100.0)*
                 ((100 -
                   Math.Min(GetVendorSpecificValue(
                       SMARTDataVendorSpecific[diskNumber].UncorrectableSectorCount.startValue,
@@ -1281,18 +1280,18 @@ namespace HTPCInfo.Core
                            2,
                            (int)
                            SMARTAttributeHealthLimitVendorSpecific.
-                               HEALTH_LIMIT_SMART_ATTRIB_UNCORRECTABLE_SECTOR_COUNT))/100)*
+                               HEALTH_LIMIT_SMART_ATTRIB_UNCORRECTABLE_SECTOR_COUNT))/100.0)*
                 ((100 -
                   Math.Min(GetVendorSpecificValue(
                       SMARTDataVendorSpecific[diskNumber].SoftReadErrorRate.startValue,
                       SMARTDataVendorSpecific[diskNumber].SoftReadErrorRate.dataValue),
                            (int)
                            SMARTAttributeHealthLimitVendorSpecific.
-                               HEALTH_LIMIT_SMART_ATTRIB_SOFT_READ_ERROR_RATE_COUNT))/100)*
-                100;
+                               HEALTH_LIMIT_SMART_ATTRIB_SOFT_READ_ERROR_RATE_COUNT))/100.0)*
+                100);
 
             if (healthValue == 0)
-                return 100;
+                return 0;
             return healthValue;
         }
 
