@@ -236,9 +236,10 @@ namespace HTPCInfo.Core.Speedfan
             try
             {
                 // The key's default value is taken as the install folder, and the path is cached
-                // in a static field even when the file does not exist.
-                speedFanPath = rk.GetValue(null).ToString() + Path.DirectorySeparatorChar + "speedfan.exe";
-                return File.Exists(speedFanPath);
+                // in a static field only when the file exists.
+                string path = rk.GetValue(null).ToString() + Path.DirectorySeparatorChar + "speedfan.exe";
+                speedFanPath = File.Exists(path) ? path : null;
+                return speedFanPath != null;
             }
             finally
             {
