@@ -34,7 +34,7 @@ namespace HTPCInfoPlugin {
             if (monitorSharedHarddisks) {
                 // There are exactly five drive slots. The array must hold at least five entries,
                 // and the property names run from SharedDrive1 to SharedDrive5.
-                for (int driveNumber = 0; driveNumber < 5; driveNumber++) {
+                for (int driveNumber = 0; driveNumber < maxSharedHarddiskProperties; driveNumber++) {
                     #region Drive Name / UNC Path
 
                     // The path is published before the enabled and readable checks. An enabled
@@ -142,7 +142,7 @@ namespace HTPCInfoPlugin {
         /// This blanks every property that SetFileProperties writes, for all three slots.
         /// </summary>
         private void ClearFileProperties() {
-            for (int fileNumber = 0; fileNumber < 3; fileNumber++) {
+            for (int fileNumber = 0; fileNumber < maxInfoFileProperties; fileNumber++) {
                 #region File Path
 
                 coreHandler.SetProperty("File" + (fileNumber + 1).ToString() + "Name", CoreHandler.emptyString);
@@ -176,7 +176,7 @@ namespace HTPCInfoPlugin {
                 // There are three file slots, named File1 to File3. A disabled or missing file is
                 // skipped, so its properties keep their previous values until ClearFileProperties
                 // runs.
-                for (int fileNumber = 0; fileNumber < 3; fileNumber++) {
+                for (int fileNumber = 0; fileNumber < maxInfoFileProperties; fileNumber++) {
                     // Verify that the file is enabled and exists
                     if (fileInfo[fileNumber].Enabled && File.Exists(fileInfo[fileNumber].Path)) {
                         // This local variable shadows the fileInfo field, so the configured
@@ -227,7 +227,7 @@ namespace HTPCInfoPlugin {
 
             #endregion
 
-            for (int deviceNumber = 0; deviceNumber < 25; deviceNumber++) {
+            for (int deviceNumber = 0; deviceNumber < maxProperties; deviceNumber++) {
                 #region Optical Device Drive Letter
 
                 coreHandler.SetProperty("OpticalDrive" + deviceNumber.ToString() + "Drive", CoreHandler.emptyString);
@@ -322,7 +322,7 @@ namespace HTPCInfoPlugin {
 
             #endregion
 
-            for (int deviceNumber = 0; deviceNumber < 25; deviceNumber++) {
+            for (int deviceNumber = 0; deviceNumber < maxProperties; deviceNumber++) {
                 #region Sound Device Manufacturer
 
                 coreHandler.SetProperty("SoundDevice" + deviceNumber.ToString() + "Manufacturer", CoreHandler.emptyString);
@@ -378,7 +378,7 @@ namespace HTPCInfoPlugin {
 
             #endregion
 
-            for (int deviceNumber = 0; deviceNumber < 25; deviceNumber++) {
+            for (int deviceNumber = 0; deviceNumber < maxProperties; deviceNumber++) {
                 #region Keyboard Device Name
 
                 coreHandler.SetProperty("KeyboardDevice" + deviceNumber.ToString() + "Name", CoreHandler.emptyString);
@@ -420,7 +420,7 @@ namespace HTPCInfoPlugin {
 
             #endregion
 
-            for (int deviceNumber = 0; deviceNumber < 25; deviceNumber++) {
+            for (int deviceNumber = 0; deviceNumber < maxProperties; deviceNumber++) {
                 #region Pointing Device Manufacturer
 
                 coreHandler.SetProperty("PointingDevice" + deviceNumber.ToString() + "Manufacturer", CoreHandler.emptyString);
@@ -472,7 +472,7 @@ namespace HTPCInfoPlugin {
         /// local address constant.
         /// </summary>
         private String GetNetworkDeviceDescription(int computer) {
-            if (computer >= 0 && computer < 5) {
+            if (computer >= 0 && computer < maxNetworkDevices) {
                 return (networkDevice[computer].Description);
             } else {
                 return CoreHandler.localIPAddress;
@@ -484,7 +484,7 @@ namespace HTPCInfoPlugin {
         /// device applies.
         /// </summary>
         private int GetNetworkDeviceIPAddressIndex(int computer) {
-            if (computer >= 0 && computer < 5) {
+            if (computer >= 0 && computer < maxNetworkDevices) {
                 return computer;
             } else {
                 return -1;
@@ -495,7 +495,7 @@ namespace HTPCInfoPlugin {
         /// Indexes outside 0 to 4 fall back to the address looked up for the local machine.
         /// </summary>
         private String GetNetworkDeviceIPAddress(int computer) {
-            if (computer >= 0 && computer < 5) {
+            if (computer >= 0 && computer < maxNetworkDevices) {
                 return (networkDevice[computer].IPAddress);
             } else {
                 return coreHandler.GetLocalIPAddress();
@@ -506,7 +506,7 @@ namespace HTPCInfoPlugin {
         /// Indexes outside 0 to 4 yield an empty MAC address.
         /// </summary>
         private String GetNetworkDeviceMACAddress(int computer) {
-            if (computer >= 0 && computer < 5) {
+            if (computer >= 0 && computer < maxNetworkDevices) {
                 return (networkDevice[computer].MACAddress);
             } else {
                 return String.Empty;
@@ -520,7 +520,7 @@ namespace HTPCInfoPlugin {
 
             #endregion
 
-            for (int deviceNumber = 0; deviceNumber < 25; deviceNumber++) {
+            for (int deviceNumber = 0; deviceNumber < maxProperties; deviceNumber++) {
                 #region Network Interface Adapter Description
 
                 coreHandler.SetProperty("NetworkDevice" + deviceNumber.ToString() + "Description", CoreHandler.emptyString);
@@ -648,7 +648,7 @@ namespace HTPCInfoPlugin {
         #region Internal
 
         private void ClearNetworkInternalIPProperties() {
-            for (int ipaddressNumber = 0; ipaddressNumber < 25; ipaddressNumber++) {
+            for (int ipaddressNumber = 0; ipaddressNumber < maxProperties; ipaddressNumber++) {
                 #region Network Interface - IP Version 4 (IPv4) IP Address
 
                 // Cleared IP slots hold the empty IP placeholder, not an empty string, so the skin
@@ -815,7 +815,7 @@ namespace HTPCInfoPlugin {
 
             #endregion
 
-            for (int codecNumber = 0; codecNumber < 25; codecNumber++) {
+            for (int codecNumber = 0; codecNumber < maxProperties; codecNumber++) {
                 #region Codec Description
 
                 coreHandler.SetProperty("Codec" + codecNumber.ToString() + "Description", CoreHandler.emptyString);
@@ -1134,7 +1134,7 @@ namespace HTPCInfoPlugin {
 
             // The TV slots are named from TVDevice1 to TVDevice25, because the loop index is
             // shifted by one.
-            for (int deviceNumber = 0; deviceNumber < 25; deviceNumber++) {
+            for (int deviceNumber = 0; deviceNumber < maxTVCardProperties; deviceNumber++) {
                 #region Television Type
 
                 coreHandler.SetProperty("TVDevice" + (deviceNumber + 1).ToString() + "Type", CoreHandler.emptyString);

@@ -18,7 +18,7 @@ namespace HTPCInfoPlugin
             // set property display device count
             coreHandler.SetProperty("DisplayDeviceCount", CoreHandler.emptyString);
             // clear properties 25 times
-            for (int indexIterator = 0; indexIterator < 25; indexIterator++)
+            for (int indexIterator = 0; indexIterator < maxProperties; indexIterator++)
             {
                 // Each slot needs all eight fields cleared, so none of them keeps a stale value
                 // after a device goes away.
@@ -108,7 +108,7 @@ namespace HTPCInfoPlugin
             // set property drive count
             coreHandler.SetProperty("DriveCount", CoreHandler.emptyString);
             // clear properties 25 times
-            for (int indexIterator = 0; indexIterator < 25; indexIterator++)
+            for (int indexIterator = 0; indexIterator < maxProperties; indexIterator++)
             {
                 // Clearing starts at index 0 while the set method starts at 1, so Drive0 through
                 // Drive24 are cleared, which covers 24 filled slots.
@@ -147,7 +147,7 @@ namespace HTPCInfoPlugin
         private void ClearDiskDriveSMARTProperties()
         {
             // clear properties 24 times
-            for (int indexIterator = 0; indexIterator < 24; indexIterator++)
+            for (int indexIterator = 0; indexIterator < maxLocalHarddiskSMARTProperties; indexIterator++)
             {
                 // Slots are 1-based, so indexes 0..23 clear Drive1 through Drive24 SMART
                 // properties.
@@ -202,7 +202,7 @@ namespace HTPCInfoPlugin
                 // Stops at 24 disks to match the 24 slots cleared in
                 // ClearDiskDriveSMARTProperties; any further disks are not shown. Slot numbers are
                 // the 0-based disk index plus one.
-                for (int indexIterator = 0; indexIterator < SMARTDataHandler.GetSMARTDiskCount() && indexIterator < 24; indexIterator++)
+                for (int indexIterator = 0; indexIterator < SMARTDataHandler.GetSMARTDiskCount() && indexIterator < maxLocalHarddiskSMARTProperties; indexIterator++)
                 {
                     coreHandler.SetProperty("Drive" + (indexIterator + 1) + "SMARTDiskName", SMARTDataHandler.GetSMARTDataDiskName(indexIterator));
                     coreHandler.SetProperty("Drive" + (indexIterator + 1) + "SMARTTotalTime", SMARTDataHandler.GetSMARTDataTotalTime(indexIterator).ToString());
@@ -258,7 +258,7 @@ namespace HTPCInfoPlugin
         private void ClearLocalHarddiskProperties()
         {
             // clear properties 24 times
-            for (int indexIterator = 0; indexIterator < 24; indexIterator++)
+            for (int indexIterator = 0; indexIterator < maxLocalHarddiskProperties; indexIterator++)
             {
                 // Slots are 1-based here, matching SetLocalHarddiskProperties, so Drive1 through
                 // Drive24 are cleared.
@@ -371,7 +371,7 @@ namespace HTPCInfoPlugin
         private void ClearSharedHarddiskProperties()
         {
             // clear properties 5 times
-            for (int indexIterator = 0; indexIterator < 5; indexIterator++)
+            for (int indexIterator = 0; indexIterator < maxSharedHarddiskProperties; indexIterator++)
             {
                 coreHandler.SetProperty("SharedDrive" + (indexIterator + 1) + "Name", CoreHandler.emptyString);
                 coreHandler.SetProperty("SharedDrive" + (indexIterator + 1) + "Size", CoreHandler.emptyString);

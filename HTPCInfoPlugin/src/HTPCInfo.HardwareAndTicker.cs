@@ -48,7 +48,7 @@ namespace HTPCInfoPlugin
 						{
 							// The second bound caps the loop at ten slots, whatever count is
 							// reported.
-							for (int iGpuIndex = 0; iGpuIndex < ciGPUSensorCount && iGpuIndex < 10; iGpuIndex++)
+							for (int iGpuIndex = 0; iGpuIndex < ciGPUSensorCount && iGpuIndex < maxGraphicCardSensorProperties; iGpuIndex++)
 							{
 								sensorGraphicCard[iGpuIndex].UsageValue = ATICardHandler.GetCurrentATIActivity(iGpuIndex);
 								sensorGraphicCard[iGpuIndex].TemperatureValue = ATICardHandler.GetCurrentATITemperature(iGpuIndex);
@@ -108,7 +108,7 @@ namespace HTPCInfoPlugin
 						coreHandler.SetProperty(@"GPUSensorCount", ciGPUSensorCount.ToString());
 						if (ciGPUSensorCount > 0)
 						{
-							for (int iGpuIndex = 0; iGpuIndex < ciGPUSensorCount && iGpuIndex < 10; iGpuIndex++)
+							for (int iGpuIndex = 0; iGpuIndex < ciGPUSensorCount && iGpuIndex < maxGraphicCardSensorProperties; iGpuIndex++)
 							{
 								// Only temperature is read for NVIDIA. Usage, fan, voltage and
 								// clock are set to zero, so their peak properties stay at zero.

@@ -891,7 +891,7 @@ namespace HTPCInfoPlugin
 
                         // Only enabled sensors with a non-empty type go into the list, so the
                         // lists can be shorter than 10.
-                        for (i = 0; i < 10; i++)
+                        for (i = 0; i < maxxAPSensorProperties; i++)
                         {
                             if (sensorxAPTemperature[i].TemperatureTypeEnabled && !string.IsNullOrEmpty(sensorxAPTemperature[i].TemperatureType))
                             {
@@ -903,7 +903,7 @@ namespace HTPCInfoPlugin
                         List<string> tmpFanHashList = new List<string>();
                         int j;
 
-                        for (j = 0; j < 10; j++)
+                        for (j = 0; j < maxxAPSensorProperties; j++)
                         {
                             if (sensorxAPFan[j].FanTypeEnabled && !string.IsNullOrEmpty(sensorxAPFan[j].FanType))
                             {
@@ -1042,7 +1042,7 @@ namespace HTPCInfoPlugin
 
             // The 24 here matches the size of driveInfoAllLocalHarddisks, and the properties are
             // named Drive1Gauge to Drive24Gauge.
-            for (int i = 0; i < 24; i++)
+            for (int i = 0; i < maxLocalHarddiskProperties; i++)
             {
                 coreHandler.SetProperty("Drive" + (i + 1).ToString() + "Gauge", CoreHandler.emptyString);
             }

@@ -81,7 +81,7 @@ namespace HTPCInfoPlugin
         {
           // Exactly five shared disk slots are read, and their keys are numbered from 1. For
           // example, index 0 reads "MonitorSharedHarddisk1Path".
-          for (int driveIndex = 0; driveIndex < 5; driveIndex++)
+          for (int driveIndex = 0; driveIndex < maxSharedHarddiskProperties; driveIndex++)
           {
             driveInfoSharedHarddisks[driveIndex].Path =
               reader.GetValueAsString(pluginReference.Name, "MonitorSharedHarddisk" + (driveIndex + 1).ToString() + "Path", string.Empty);
@@ -98,7 +98,7 @@ namespace HTPCInfoPlugin
         {
           // Three file slots are read, and their keys are numbered from 1, as in
           // "MonitorFile1Name". A slot with an empty name stays disabled.
-          for (int fileIndex = 0; fileIndex < 3; fileIndex++)
+          for (int fileIndex = 0; fileIndex < maxInfoFileProperties; fileIndex++)
           {
             fileInfo[fileIndex].Path =
               reader.GetValueAsString(pluginReference.Name, "MonitorFile" + (fileIndex + 1).ToString() + "Name", string.Empty);
@@ -116,7 +116,7 @@ namespace HTPCInfoPlugin
           switch (sensorProvider)
           {
             case SensorProvider.Speedfan:
-              for (int i = 0; i < 10; i++)
+              for (int i = 0; i < maxSensorProperties; i++)
               {
                 // The current and peak tables share the same settings keys, so each peak entry
                 // starts with the same name and enabled flag as its live entry. Both values are
@@ -164,7 +164,7 @@ namespace HTPCInfoPlugin
               break;
 
             case SensorProvider.OpenHardwareMonitor:
-              for (int i = 0; i < 10; i++)
+              for (int i = 0; i < maxSensorProperties; i++)
               {
                 // This mirrors the Speedfan branch, using keys prefixed with OpenHardwareMonitor.
                 // Changing providers reads a separate set of names and flags, and the values from
@@ -219,7 +219,7 @@ namespace HTPCInfoPlugin
               GetNetworkDeviceIPAddressIndex(reader.GetValueAsInt(pluginReference.Name, "MonitorxAPSensorIPAddress", 0));
             // The xAP table has temperature and fan slots but no voltage slots, unlike the two
             // providers above.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < maxxAPSensorProperties; i++)
             {
               sensorxAPTemperature[i].TemperatureTypeEnabled =
                 reader.GetValueAsBool(pluginReference.Name, "xAPTemperatureType" + i.ToString() + "Enabled", true);
@@ -254,7 +254,7 @@ namespace HTPCInfoPlugin
         // All five network device slots are always loaded, even when nothing else uses them. The
         // TV server and xAP settings above turn their stored values into indexes into this list
         // through GetNetworkDeviceIPAddressIndex.
-        for (int i = 0; i < 5; i++ )
+        for (int i = 0; i < maxNetworkDevices; i++ )
         {
           networkDevice[i].Enabled = reader.GetValueAsBool(pluginReference.Name, "NetworkDevice" + i.ToString(), false);
           // If no description is stored, the slot gets "Device n". For example, slot 2 is called

@@ -63,7 +63,7 @@ namespace HTPCInfoPlugin
 					for (int cardId = 1; cardId <= tvServer.CardCount; cardId++)
 					{
 						//set TV server tuner card descriptions (core offer 25 tuners at most)
-						if (cardId <= 25)
+						if (cardId <= maxTVCardProperties)
 						{
 							//set tv tuner card description or name accordingly
 							switch (tvServer.Cards[cardId].Type)
@@ -175,7 +175,7 @@ namespace HTPCInfoPlugin
 			// one-based, so index 0 is written as TVClient1.
 			coreHandler.SetProperty("TVClientCount", CoreHandler.zeroString);
 			//clear all 25 known clients
-			for (int clientId = 0; clientId < 25; clientId++)
+			for (int clientId = 0; clientId < maxTVClientProperties; clientId++)
 			{
 				// Name, stream and start time share the localized "unknown" text, and the address
 				// gets the empty-address constant.
@@ -223,7 +223,7 @@ namespace HTPCInfoPlugin
 					for (int clientId = 0; clientId < tvClient.Count; clientId++)
 					{
 						//set TV server client description (core offers 25 clients at most)
-						if (clientId < 25)
+						if (clientId < maxTVClientProperties)
 						{
 							// Clients past the 25th are skipped, but the loop still runs over the
 							// full count.
@@ -316,7 +316,7 @@ namespace HTPCInfoPlugin
 			coreHandler.SetProperty("SensorFanCount", CoreHandler.zeroString);
 			coreHandler.SetProperty("SensorVoltageCount", CoreHandler.zeroString);
 			//clear all 10 known sensor types
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < maxSensorProperties; i++)
 			{
 				//check for sensor property set 'from name' (CPU, GPU, PWM, etc.) or 'from no.' (1,2,3,4, etc.)
 				if (sensorPropertyFromName)
@@ -408,7 +408,7 @@ namespace HTPCInfoPlugin
 											//count for next sensor property
 											temperatureSensorTypeCounter++;
 											//check for tempreature sensor count overflow
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 											//check for the system temperature alert property
 											if (!alertSystemSensor.CriticalValueReached)
 											{
@@ -423,7 +423,7 @@ namespace HTPCInfoPlugin
 										{
 											//skip the disabled slot
 											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -461,13 +461,13 @@ namespace HTPCInfoPlugin
 											//count for next sensor property
 											temperatureSensorTypeCounter++;
 											//check for fan sensor count overflow
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 										else
 										{
 											//skip the disabled slot
 											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -509,13 +509,13 @@ namespace HTPCInfoPlugin
 											//count for next sensor property
 											temperatureSensorTypeCounter++;
 											//check for voltage sensor count overflow
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 										else
 										{
 											//skip the disabled slot
 											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -575,7 +575,7 @@ namespace HTPCInfoPlugin
 											//count for next sensor property
 											temperatureSensorTypeCounter++;
 											//check for tempreature sensor count overflow
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 											//check for the system temperature alert property
 											if (!alertSystemSensor.CriticalValueReached)
 											{
@@ -586,7 +586,7 @@ namespace HTPCInfoPlugin
 										{
 											//skip the disabled slot
 											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -627,13 +627,13 @@ namespace HTPCInfoPlugin
 											//count for next sensor property
 											temperatureSensorTypeCounter++;
 											//check for fan sensor count overflow
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 										else
 										{
 											//skip the disabled slot
 											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -674,13 +674,13 @@ namespace HTPCInfoPlugin
 											//count for next sensor property
 											temperatureSensorTypeCounter++;
 											//check for voltage sensor count overflow
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 										else
 										{
 											//skip the disabled slot
 											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= 10) break;
+											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -753,7 +753,7 @@ namespace HTPCInfoPlugin
 			// cleared.
 			coreHandler.SetProperty("xAPSensorFanCount", CoreHandler.zeroString);
 			//clear all 10 known sensor types
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < maxxAPSensorProperties; i++)
 			{
 				//check for sensor property set 'from name' (CPU, GPU, PWM, etc.) or 'from no.' (1,2,3,4, etc.)
 				if (sensorxAPPropertyFromName)
@@ -822,7 +822,7 @@ namespace HTPCInfoPlugin
 								//count for next sensor property
 								sensorTypeCounter++;
 								//check for tempreature sensor count overflow
-								if (sensorTypeCounter >= 10) break;
+								if (sensorTypeCounter >= maxxAPSensorProperties) break;
 								//check for the system temperature alert property
 								if (!alertSystemSensor.CriticalValueReached)
 								{
@@ -836,7 +836,7 @@ namespace HTPCInfoPlugin
 							{
 								//skip the disabled slot
 								sensorTypeCounter++;
-								if (sensorTypeCounter >= 10) break;
+								if (sensorTypeCounter >= maxxAPSensorProperties) break;
 							}
 						}
 					}
@@ -871,13 +871,13 @@ namespace HTPCInfoPlugin
 								//count for next sensor property
 								sensorTypeCounter++;
 								//check for fan sensor count overflow
-								if (sensorTypeCounter >= 10) break;
+								if (sensorTypeCounter >= maxxAPSensorProperties) break;
 							}
 							else
 							{
 								//skip the disabled slot
 								sensorTypeCounter++;
-								if (sensorTypeCounter >= 10) break;
+								if (sensorTypeCounter >= maxxAPSensorProperties) break;
 							}
 						}
 					}
@@ -899,7 +899,7 @@ namespace HTPCInfoPlugin
 			//clear sensor data count
 			coreHandler.SetProperty("GPUSensorCount", CoreHandler.zeroString);
 			//clear all 10 known sensor types
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < maxGraphicCardSensorProperties; i++)
 			{
 				// GPU sensor keys are always numbered 0 to 9 and have no name mode.
 				coreHandler.SetProperty("GPUSensorUsage" + i.ToString(), CoreHandler.emptyString);
