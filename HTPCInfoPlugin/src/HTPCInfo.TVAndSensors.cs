@@ -355,7 +355,7 @@ namespace HTPCInfoPlugin
 			{
 				// One counter is reused for temperatures, fans and voltages and is reset before
 				// each group. It is the slot index and also the position used in property names.
-				int temperatureSensorTypeCounter = 0;
+				int sensorTypeCounter = 0;
 				// The alert is recomputed on every pass. SetxAPSensorProperties never resets it
 				// and can only turn it on, so xAP readings add to what this pass found.
 				alertSystemSensor.CriticalValueReached = false;
@@ -374,7 +374,7 @@ namespace HTPCInfoPlugin
 								speedfanHandler.Refresh();
 
 								//set speedfan temperature sensor data
-								temperatureSensorTypeCounter = 0;
+								sensorTypeCounter = 0;
 								// With no temperature sensors, the count property carries a
 								// localized message instead of a number.
 								if (speedfanHandler.TemperatureCount > 0)
@@ -391,24 +391,24 @@ namespace HTPCInfoPlugin
 										// Readings are paired with slots in the order the provider
 										// returns them, and only enabled slots publish and track a
 										// peak.
-										if (sensorTemperature[temperatureSensorTypeCounter].TemperatureTypeEnabled)
+										if (sensorTemperature[sensorTypeCounter].TemperatureTypeEnabled)
 										{
 											//set the current temperature sensor value
-											sensorTemperature[temperatureSensorTypeCounter].TemperatureValue = tempValue;
+											sensorTemperature[sensorTypeCounter].TemperatureValue = tempValue;
 											//set the property value
-											SetSensorProperty("SensorTemperature", sensorTemperature[temperatureSensorTypeCounter].TemperatureType, ConvertDecimalSize(sensorTemperature[temperatureSensorTypeCounter].TemperatureValue, 1), unitTemperature, temperatureSensorTypeCounter);
+											SetSensorProperty("SensorTemperature", sensorTemperature[sensorTypeCounter].TemperatureType, ConvertDecimalSize(sensorTemperature[sensorTypeCounter].TemperatureValue, 1), unitTemperature, sensorTypeCounter);
 											//check peak temperature sensor value
-											if (sensorTemperature[temperatureSensorTypeCounter].TemperatureValue >= sensorTemperaturePeak[temperatureSensorTypeCounter].TemperatureValue)
+											if (sensorTemperature[sensorTypeCounter].TemperatureValue >= sensorTemperaturePeak[sensorTypeCounter].TemperatureValue)
 											{
 												//set the new peak value
-												sensorTemperaturePeak[temperatureSensorTypeCounter].TemperatureValue = sensorTemperature[temperatureSensorTypeCounter].TemperatureValue;
+												sensorTemperaturePeak[sensorTypeCounter].TemperatureValue = sensorTemperature[sensorTypeCounter].TemperatureValue;
 												//set the property value
-												SetSensorPeakProperty("SensorTemperature", sensorTemperaturePeak[temperatureSensorTypeCounter].TemperatureType, ConvertDecimalSize(sensorTemperaturePeak[temperatureSensorTypeCounter].TemperatureValue, 1), unitTemperature, temperatureSensorTypeCounter);
+												SetSensorPeakProperty("SensorTemperature", sensorTemperaturePeak[sensorTypeCounter].TemperatureType, ConvertDecimalSize(sensorTemperaturePeak[sensorTypeCounter].TemperatureValue, 1), unitTemperature, sensorTypeCounter);
 											}
 											//count for next sensor property
-											temperatureSensorTypeCounter++;
+											sensorTypeCounter++;
 											//check for tempreature sensor count overflow
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 											//check for the system temperature alert property
 											if (!alertSystemSensor.CriticalValueReached)
 											{
@@ -422,8 +422,8 @@ namespace HTPCInfoPlugin
 										else
 										{
 											//skip the disabled slot
-											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											sensorTypeCounter++;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -434,7 +434,7 @@ namespace HTPCInfoPlugin
 								}
 
 								//set speedfan fan speed sensor data
-								temperatureSensorTypeCounter = 0;
+								sensorTypeCounter = 0;
 								// Fan values arrive as ints from Speedfan and are published
 								// unformatted, with the fan unit appended.
 								if (speedfanHandler.FanCount > 0)
@@ -444,30 +444,30 @@ namespace HTPCInfoPlugin
 									//set the fan values for all available sensors
 									foreach (int sensorFanValue in speedfanHandler.FanValues)
 									{
-										if (sensorFan[temperatureSensorTypeCounter].FanTypeEnabled)
+										if (sensorFan[sensorTypeCounter].FanTypeEnabled)
 										{
 											//set the current fan sensor value
-											sensorFan[temperatureSensorTypeCounter].FanValue = sensorFanValue;
+											sensorFan[sensorTypeCounter].FanValue = sensorFanValue;
 											//set the property value
-											SetSensorProperty("SensorFan", sensorFan[temperatureSensorTypeCounter].FanType, sensorFan[temperatureSensorTypeCounter].FanValue.ToString(), unitFan, temperatureSensorTypeCounter);
+											SetSensorProperty("SensorFan", sensorFan[sensorTypeCounter].FanType, sensorFan[sensorTypeCounter].FanValue.ToString(), unitFan, sensorTypeCounter);
 											//check peak fan sensor value
-											if (sensorFan[temperatureSensorTypeCounter].FanValue >= sensorFanPeak[temperatureSensorTypeCounter].FanValue)
+											if (sensorFan[sensorTypeCounter].FanValue >= sensorFanPeak[sensorTypeCounter].FanValue)
 											{
 												//set the new peak value
-												sensorFanPeak[temperatureSensorTypeCounter].FanValue = sensorFan[temperatureSensorTypeCounter].FanValue;
+												sensorFanPeak[sensorTypeCounter].FanValue = sensorFan[sensorTypeCounter].FanValue;
 												//set the property value
-												SetSensorPeakProperty("SensorFan", sensorFanPeak[temperatureSensorTypeCounter].FanType, sensorFanPeak[temperatureSensorTypeCounter].FanValue.ToString(), unitFan, temperatureSensorTypeCounter);
+												SetSensorPeakProperty("SensorFan", sensorFanPeak[sensorTypeCounter].FanType, sensorFanPeak[sensorTypeCounter].FanValue.ToString(), unitFan, sensorTypeCounter);
 											}
 											//count for next sensor property
-											temperatureSensorTypeCounter++;
+											sensorTypeCounter++;
 											//check for fan sensor count overflow
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 										else
 										{
 											//skip the disabled slot
-											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											sensorTypeCounter++;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -478,7 +478,7 @@ namespace HTPCInfoPlugin
 								}
 
 								//set speedfan local voltage sensor data
-								temperatureSensorTypeCounter = 0;
+								sensorTypeCounter = 0;
 								// Voltages below are published rounded to two places, with the
 								// voltage unit appended.
 								if (speedfanHandler.VoltageCount > 0)
@@ -492,30 +492,30 @@ namespace HTPCInfoPlugin
 										// 1.225 shows as 1.22 and 1.235 as 1.24. ToString uses the
 										// current culture's decimal separator.
 										decimal voltValue = (decimal)sensorVoltageValue;
-										if (sensorVoltage[temperatureSensorTypeCounter].VoltageTypeEnabled)
+										if (sensorVoltage[sensorTypeCounter].VoltageTypeEnabled)
 										{
 											//set the current voltage sensor value
-											sensorVoltage[temperatureSensorTypeCounter].VoltageValue = voltValue;
+											sensorVoltage[sensorTypeCounter].VoltageValue = voltValue;
 											//set the property value
-											SetSensorProperty("SensorVoltage", sensorVoltage[temperatureSensorTypeCounter].VoltageType, System.Math.Round(sensorVoltage[temperatureSensorTypeCounter].VoltageValue, 2).ToString(), unitVoltage, temperatureSensorTypeCounter);
+											SetSensorProperty("SensorVoltage", sensorVoltage[sensorTypeCounter].VoltageType, System.Math.Round(sensorVoltage[sensorTypeCounter].VoltageValue, 2).ToString(), unitVoltage, sensorTypeCounter);
 											//check peak voltage sensor value
-											if (sensorVoltage[temperatureSensorTypeCounter].VoltageValue >= sensorVoltagePeak[temperatureSensorTypeCounter].VoltageValue)
+											if (sensorVoltage[sensorTypeCounter].VoltageValue >= sensorVoltagePeak[sensorTypeCounter].VoltageValue)
 											{
 												//set the new peak value
-												sensorVoltagePeak[temperatureSensorTypeCounter].VoltageValue = sensorVoltage[temperatureSensorTypeCounter].VoltageValue;
+												sensorVoltagePeak[sensorTypeCounter].VoltageValue = sensorVoltage[sensorTypeCounter].VoltageValue;
 												//set the property value
-												SetSensorPeakProperty("SensorVoltage", sensorVoltagePeak[temperatureSensorTypeCounter].VoltageType, System.Math.Round(sensorVoltagePeak[temperatureSensorTypeCounter].VoltageValue, 2).ToString(), unitVoltage, temperatureSensorTypeCounter);
+												SetSensorPeakProperty("SensorVoltage", sensorVoltagePeak[sensorTypeCounter].VoltageType, System.Math.Round(sensorVoltagePeak[sensorTypeCounter].VoltageValue, 2).ToString(), unitVoltage, sensorTypeCounter);
 											}
 											//count for next sensor property
-											temperatureSensorTypeCounter++;
+											sensorTypeCounter++;
 											//check for voltage sensor count overflow
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 										else
 										{
 											//skip the disabled slot
-											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											sensorTypeCounter++;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -545,7 +545,7 @@ namespace HTPCInfoPlugin
 								openHardwareMonitorHandler.Refresh();
 
 								//set open hardware monitor temperature sensor data
-								temperatureSensorTypeCounter = 0;
+								sensorTypeCounter = 0;
 								// The slot, peak and alert rules are the same as in the Speedfan
 								// branch, with the same message when no sensors are found.
 								if (openHardwareMonitorHandler.TemperatureCount > 0)
@@ -558,24 +558,24 @@ namespace HTPCInfoPlugin
 										// NaN or infinite readings make this cast throw, which
 										// ends the pass through the catch below.
 										decimal tempValue = (decimal)sensorTemp;
-										if (sensorTemperature[temperatureSensorTypeCounter].TemperatureTypeEnabled)
+										if (sensorTemperature[sensorTypeCounter].TemperatureTypeEnabled)
 										{
 											//set the current temperature sensor value
-											sensorTemperature[temperatureSensorTypeCounter].TemperatureValue = tempValue;
+											sensorTemperature[sensorTypeCounter].TemperatureValue = tempValue;
 											//set the property value
-											SetSensorProperty("SensorTemperature", sensorTemperature[temperatureSensorTypeCounter].TemperatureType, ConvertDecimalSize(sensorTemperature[temperatureSensorTypeCounter].TemperatureValue, 1), unitTemperature, temperatureSensorTypeCounter);
+											SetSensorProperty("SensorTemperature", sensorTemperature[sensorTypeCounter].TemperatureType, ConvertDecimalSize(sensorTemperature[sensorTypeCounter].TemperatureValue, 1), unitTemperature, sensorTypeCounter);
 											//check peak temperature sensor value
-											if (sensorTemperature[temperatureSensorTypeCounter].TemperatureValue >= sensorTemperaturePeak[temperatureSensorTypeCounter].TemperatureValue)
+											if (sensorTemperature[sensorTypeCounter].TemperatureValue >= sensorTemperaturePeak[sensorTypeCounter].TemperatureValue)
 											{
 												//set the new peak value
-												sensorTemperaturePeak[temperatureSensorTypeCounter].TemperatureValue = sensorTemperature[temperatureSensorTypeCounter].TemperatureValue;
+												sensorTemperaturePeak[sensorTypeCounter].TemperatureValue = sensorTemperature[sensorTypeCounter].TemperatureValue;
 												//set the property value
-												SetSensorPeakProperty("SensorTemperature", sensorTemperaturePeak[temperatureSensorTypeCounter].TemperatureType, ConvertDecimalSize(sensorTemperaturePeak[temperatureSensorTypeCounter].TemperatureValue, 1), unitTemperature, temperatureSensorTypeCounter);
+												SetSensorPeakProperty("SensorTemperature", sensorTemperaturePeak[sensorTypeCounter].TemperatureType, ConvertDecimalSize(sensorTemperaturePeak[sensorTypeCounter].TemperatureValue, 1), unitTemperature, sensorTypeCounter);
 											}
 											//count for next sensor property
-											temperatureSensorTypeCounter++;
+											sensorTypeCounter++;
 											//check for tempreature sensor count overflow
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 											//check for the system temperature alert property
 											if (!alertSystemSensor.CriticalValueReached)
 											{
@@ -585,8 +585,8 @@ namespace HTPCInfoPlugin
 										else
 										{
 											//skip the disabled slot
-											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											sensorTypeCounter++;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -597,7 +597,7 @@ namespace HTPCInfoPlugin
 								}
 
 								//set open hardware monitor fan speed sensor data
-								temperatureSensorTypeCounter = 0;
+								sensorTypeCounter = 0;
 								// Fan readings arrive as doubles from this provider, unlike the
 								// ints read from Speedfan.
 								if (openHardwareMonitorHandler.FanCount > 0)
@@ -610,30 +610,30 @@ namespace HTPCInfoPlugin
 										// The cast truncates toward zero, so a reading of 1234.9
 										// rpm is stored and shown as 1234.
 										int fanValue = (int)sensorFanValue;
-										if (sensorFan[temperatureSensorTypeCounter].FanTypeEnabled)
+										if (sensorFan[sensorTypeCounter].FanTypeEnabled)
 										{
 											//set the current fan sensor value
-											sensorFan[temperatureSensorTypeCounter].FanValue = fanValue;
+											sensorFan[sensorTypeCounter].FanValue = fanValue;
 											//set the property value
-											SetSensorProperty("SensorFan", sensorFan[temperatureSensorTypeCounter].FanType, sensorFan[temperatureSensorTypeCounter].FanValue.ToString(), unitFan, temperatureSensorTypeCounter);
+											SetSensorProperty("SensorFan", sensorFan[sensorTypeCounter].FanType, sensorFan[sensorTypeCounter].FanValue.ToString(), unitFan, sensorTypeCounter);
 											//check peak fan sensor value
-											if (sensorFan[temperatureSensorTypeCounter].FanValue >= sensorFanPeak[temperatureSensorTypeCounter].FanValue)
+											if (sensorFan[sensorTypeCounter].FanValue >= sensorFanPeak[sensorTypeCounter].FanValue)
 											{
 												//set the new peak value
-												sensorFanPeak[temperatureSensorTypeCounter].FanValue = sensorFan[temperatureSensorTypeCounter].FanValue;
+												sensorFanPeak[sensorTypeCounter].FanValue = sensorFan[sensorTypeCounter].FanValue;
 												//set the property value
-												SetSensorPeakProperty("SensorFan", sensorFanPeak[temperatureSensorTypeCounter].FanType, sensorFanPeak[temperatureSensorTypeCounter].FanValue.ToString(), unitFan, temperatureSensorTypeCounter);
+												SetSensorPeakProperty("SensorFan", sensorFanPeak[sensorTypeCounter].FanType, sensorFanPeak[sensorTypeCounter].FanValue.ToString(), unitFan, sensorTypeCounter);
 											}
 											//count for next sensor property
-											temperatureSensorTypeCounter++;
+											sensorTypeCounter++;
 											//check for fan sensor count overflow
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 										else
 										{
 											//skip the disabled slot
-											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											sensorTypeCounter++;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
@@ -644,7 +644,7 @@ namespace HTPCInfoPlugin
 								}
 
 								//set open hardware monitor voltage sensor data
-								temperatureSensorTypeCounter = 0;
+								sensorTypeCounter = 0;
 								// Voltages use the same two-place, midpoint-to-even rounding as
 								// the Speedfan branch.
 								if (openHardwareMonitorHandler.VoltageCount > 0)
@@ -657,30 +657,30 @@ namespace HTPCInfoPlugin
 										// As with temperatures, a NaN or infinite voltage throws
 										// here and ends the pass.
 										decimal voltValue = (decimal)sensorVoltageValue;
-										if (sensorVoltage[temperatureSensorTypeCounter].VoltageTypeEnabled)
+										if (sensorVoltage[sensorTypeCounter].VoltageTypeEnabled)
 										{
 											//set the current voltage sensor value
-											sensorVoltage[temperatureSensorTypeCounter].VoltageValue = voltValue;
+											sensorVoltage[sensorTypeCounter].VoltageValue = voltValue;
 											//set the property value
-											SetSensorProperty("SensorVoltage", sensorVoltage[temperatureSensorTypeCounter].VoltageType, System.Math.Round(sensorVoltage[temperatureSensorTypeCounter].VoltageValue, 2).ToString(), unitVoltage, temperatureSensorTypeCounter);
+											SetSensorProperty("SensorVoltage", sensorVoltage[sensorTypeCounter].VoltageType, System.Math.Round(sensorVoltage[sensorTypeCounter].VoltageValue, 2).ToString(), unitVoltage, sensorTypeCounter);
 											//check peak voltage sensor value
-											if (sensorVoltage[temperatureSensorTypeCounter].VoltageValue >= sensorVoltagePeak[temperatureSensorTypeCounter].VoltageValue)
+											if (sensorVoltage[sensorTypeCounter].VoltageValue >= sensorVoltagePeak[sensorTypeCounter].VoltageValue)
 											{
 												//set the new peak value
-												sensorVoltagePeak[temperatureSensorTypeCounter].VoltageValue = sensorVoltage[temperatureSensorTypeCounter].VoltageValue;
+												sensorVoltagePeak[sensorTypeCounter].VoltageValue = sensorVoltage[sensorTypeCounter].VoltageValue;
 												//set the property value
-												SetSensorPeakProperty("SensorVoltage", sensorVoltagePeak[temperatureSensorTypeCounter].VoltageType, System.Math.Round(sensorVoltagePeak[temperatureSensorTypeCounter].VoltageValue, 2).ToString(), unitVoltage, temperatureSensorTypeCounter);
+												SetSensorPeakProperty("SensorVoltage", sensorVoltagePeak[sensorTypeCounter].VoltageType, System.Math.Round(sensorVoltagePeak[sensorTypeCounter].VoltageValue, 2).ToString(), unitVoltage, sensorTypeCounter);
 											}
 											//count for next sensor property
-											temperatureSensorTypeCounter++;
+											sensorTypeCounter++;
 											//check for voltage sensor count overflow
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 										else
 										{
 											//skip the disabled slot
-											temperatureSensorTypeCounter++;
-											if (temperatureSensorTypeCounter >= maxSensorProperties) break;
+											sensorTypeCounter++;
+											if (sensorTypeCounter >= maxSensorProperties) break;
 										}
 									}
 								}
