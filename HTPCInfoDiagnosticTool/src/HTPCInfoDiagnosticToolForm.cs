@@ -226,6 +226,7 @@ namespace HTPCInfoDiagnosticTool
             this.Name = "HTPCInfoDiagnosticToolForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "<undefined>";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.HTPCInfoDiagnosticToolFormClosing);
             this.groupbox_HeaderVersion.ResumeLayout(false);
             this.groupbox_HeaderVersion.PerformLayout();
             this.groupbox_DiagnosticOutput.ResumeLayout(false);
@@ -468,8 +469,15 @@ namespace HTPCInfoDiagnosticTool
             if ((checkbox_Report.Checked == true) && (DeleteDiagnosticReport() == true))
             {
                 // The file name is relative, so the report is written to the process's current
-                // working directory.
-                diagnosticReportWriter = File.CreateText(diagnosticReportName);
+                // working directory; where it cannot be created, reporting stays off.
+                try
+                {
+                    diagnosticReportWriter = File.CreateText(diagnosticReportName);
+                }
+                catch (Exception)
+                {
+                    diagnosticReportWriter = null;
+                }
             }
 
             // From here on, every report write depends on diagnosticReportEnabled, so creation
@@ -510,10 +518,13 @@ namespace HTPCInfoDiagnosticTool
 
         private void CloseDiagnosticReport()
         {
-            // The writer is only closed when reporting was turned on. Closing without ever
-            // starting a run writes nothing.
+            // The writer is only closed when reporting was turned on, and reporting is then
+            // turned off. Closing without ever starting a run writes nothing.
             if (diagnosticReportEnabled)
+            {
                 diagnosticReportWriter.Close();
+                diagnosticReportEnabled = false;
+            }
         }
 
         private void AddDiagnosticReportOutput(string output)
@@ -673,6 +684,14 @@ namespace HTPCInfoDiagnosticTool
             AddDiagnosticReportFooter();
             CloseDiagnosticReport();
             Close();
+        }
+
+        private void HTPCInfoDiagnosticToolFormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Closing through the window's title bar skips the Close button, so the report is
+            // finished here; after the Close button both calls do nothing.
+            AddDiagnosticReportFooter();
+            CloseDiagnosticReport();
         }
 
         // Diagnostic Tool phases

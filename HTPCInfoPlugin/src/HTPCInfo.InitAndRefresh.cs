@@ -881,8 +881,8 @@ namespace HTPCInfoPlugin
                 // Check for xAP handler, if enabled
                 if (monitorxAPSensors)
                 {
-                    // Any failure here, including a missing handler or an out-of-range device
-                    // index, is logged, and xAP is then marked inaccessible.
+                    // Any failure here, such as an out-of-range device index, is logged, and xAP
+                    // is then marked inaccessible.
                     try
                     {
                         // Generate temperature hashlist from specific sensor properties
@@ -914,9 +914,9 @@ namespace HTPCInfoPlugin
                         // Load sensor unique identifier, if not already loaded
                         if (string.IsNullOrEmpty(sensorxAPProviderUniqueID))
                         {
-                            // A configured unique ID takes precedence. The default ID is taken
-                            // from speedfanHandler, so this path depends on that handler existing.
-                            sensorxAPProviderUniqueID = speedfanHandler.SpeedfanDefaultxAPUID;
+                            // A configured unique ID takes precedence. The default ID is SpeedFan's
+                            // own, whichever sensor provider is selected.
+                            sensorxAPProviderUniqueID = SpeedfanHandler.SpeedfanDefaultxAPUID;
                         }
 
                         // Do our job ...

@@ -553,7 +553,7 @@ namespace HTPCInfoPlugin
       {
         SpeedfanHandler speedfanHandler = new SpeedfanHandler();
 
-        return speedfanHandler.SpeedfanIsRunning ? speedfanHandler.SpeedfanDefaultxAPUID : String.Empty;
+        return speedfanHandler.SpeedfanIsRunning ? SpeedfanHandler.SpeedfanDefaultxAPUID : String.Empty;
       }
       catch
       {

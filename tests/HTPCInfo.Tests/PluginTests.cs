@@ -110,6 +110,8 @@ namespace HTPCInfo.Tests
                 var properties = PluginHost.Properties(new PluginHost(("SensorProvider", 1), ("SpeedfanTemperatureType0", "CPU"), ("SpeedfanTemperatureType1", "Board"), ("SpeedfanFanType0", "CPU Fan"),
                     ("MonitorxAPSensor", true), ("NetworkDevice0", true), ("NetworkDevice0IPAddress", "127.0.0.1"), ("xAPProviderUniqueID", "FF534600"), ("xAPTemperatureType0", "CPU"), ("xAPFanType0", "Fan1"))
                     .Run("wait 4\nproperties Sensor"));
+                var monitor = PluginHost.Properties(new PluginHost(("SensorProvider", 2), ("OpenHardwareMonitorTemperatureType0", "CPU"), ("OpenHardwareMonitorTemperatureType1", "Board"),
+                    ("MonitorxAPSensor", true), ("NetworkDevice0", true), ("NetworkDevice0IPAddress", "127.0.0.1"), ("xAPTemperatureType0", "CPU")).Run("wait 3\nproperties Sensor"));
                 stop.Cancel();
                 sender.Join();
 
@@ -120,13 +122,12 @@ namespace HTPCInfo.Tests
                 Assert.Equal("12.1V", properties["SensorVoltage0"]);
                 Assert.Equal("47.5°C", properties["xAPSensorTemperatureCPU"]);
                 Assert.Equal("1320rpm", properties["xAPSensorFanFan1"]);
+                Assert.Equal("OpenHardwareMonitor", monitor["SensorProvider"]);
+                Assert.Equal("48.0°C", monitor["SensorTemperatureCPU"]);
+                Assert.Equal("36.5°C", monitor["SensorTemperatureBoard"]);
+                Assert.Equal("1254rpm", monitor["SensorFan0"]);
+                Assert.Equal("47.5°C", monitor["xAPSensorTemperatureCPU"]);
             }
-
-            var monitor = PluginHost.Properties(new PluginHost(("SensorProvider", 2), ("OpenHardwareMonitorTemperatureType0", "CPU"), ("OpenHardwareMonitorTemperatureType1", "Board")).Run("wait 3\nproperties Sensor"));
-            Assert.Equal("OpenHardwareMonitor", monitor["SensorProvider"]);
-            Assert.Equal("48.0°C", monitor["SensorTemperatureCPU"]);
-            Assert.Equal("36.5°C", monitor["SensorTemperatureBoard"]);
-            Assert.Equal("1254rpm", monitor["SensorFan0"]);
 
             var firstOff = PluginHost.Properties(new PluginHost(("SensorProvider", 2), ("OpenHardwareMonitorTemperatureType0Enabled", false), ("OpenHardwareMonitorTemperatureType1", "Board")).Run("wait 3\nproperties Sensor"));
             Assert.Equal("36.5°C", firstOff["SensorTemperatureBoard"]);
@@ -153,6 +154,7 @@ namespace HTPCInfo.Tests
 
             Assert.Equal("1320", properties["Drive1SMARTTotalTime"]);
             Assert.Equal("100%", properties["Drive1SMARTHealthPercent"]);
+            Assert.Equal("normal", properties["Drive1SMARTHealthStatus"]);
             Assert.Equal("88", properties["Drive1SMARTVendorSpecificPowerOnHoursValue"]);
             Assert.Equal("Spin-Up Time", properties["Drive1SMARTVendorSpecificSpinUpTimeDescription"]);
         }

@@ -291,7 +291,7 @@ namespace HTPCInfo.Core.Speedfan
         /// <summary>
         /// The xAP unique ID under which SpeedFan sends its readings unless its user sets another.
         /// </summary>
-        public string SpeedfanDefaultxAPUID
+        public static string SpeedfanDefaultxAPUID
         {
             get
             {

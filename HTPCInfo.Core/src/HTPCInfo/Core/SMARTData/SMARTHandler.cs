@@ -627,9 +627,9 @@ namespace HTPCInfo.Core.SMARTData
 
                 foreach (ManagementObject moData in moSearchInfo.Get())
                 {
-                    // Disks are matched by comparing Caption with "HARDDISK" followed by the
-                    // index. The loop stops at the first match and returns its code.
-                    if (moData["Caption"].ToString() == "HARDDISK" + diskNumber.ToString())
+                    // Disks are matched by comparing Name with the physical drive name ending in
+                    // the index. The loop stops at the first match and returns its code.
+                    if (moData["Name"].ToString() == "\\\\.\\PHYSICALDRIVE" + diskNumber.ToString())
                     {
                         // The status text is lower-cased, so matching ignores case. Codes: ok 0,
                         // degraded 1, stressed 2, pred fail 3, error 4, service 5, any other text
