@@ -80,7 +80,11 @@ namespace HTPCInfo.Tests
         {
             CoreHandler coreHandler = new CoreHandler();
             Assert.Throws<InvalidOperationException>(() => coreHandler.GetSystemMemoryAvailablePerformanceCounter());
-            Assert.InRange(coreHandler.GetSystemTotalProcessorTimePerformanceCounter().NextValue(), 0f, 100f);
+            System.Diagnostics.PerformanceCounter processorTime = coreHandler.GetSystemTotalProcessorTimePerformanceCounter();
+            // A sample within milliseconds of the first can fall outside 0..100 under load, so the
+            // next one is taken a second later, as the plugin's refresh does.
+            Thread.Sleep(1000);
+            Assert.InRange(processorTime.NextValue(), 0f, 100f);
         }
     }
 }
